@@ -1,0 +1,26 @@
+using NodeCanvas.Framework;
+using ParadoxNotion.Design;
+using UnityEngine;
+using Mimelin;
+
+/// <summary>
+/// Closes whatever screen is current and ends only when its OnClose event fires.
+/// </summary>
+[ParadoxNotion.Design.Category("Mimelin")]
+public class CloseCurrentUIScreenAction : ActionTask {
+	Mimelin.ReRunner.UIScreen s;
+	protected override void OnExecute()
+    {
+		// With no UIManager the action never calls EndAction, so the graph stays on this node.
+		if(Mimelin.ReRunner.UIManager.Instance != null)
+		{
+			s = Mimelin.ReRunner.UIManager.Instance.CurrentScreen;
+			// Subscribe before CloseUI so an OnClose raised during the close is not missed.
+			s.OnClose += () => EndAction(true);
+			s.CloseUI();
+			
+			Mimelin.ReRunner.UIManager.Instance.CloseUIScreen(s, true);
+			UnityEngine.Object.Destroy(s.gameObject);
+		}
+	}
+}

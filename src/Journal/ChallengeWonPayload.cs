@@ -1,0 +1,41 @@
+using Connection;
+using UI;
+using UI.Popups;
+using UI.Session.Header;
+using UnityEngine;
+
+namespace Journal {
+    /// <summary>
+    /// Filled from the entry's nested "Payload" object. JournalEntry never builds this type; both
+    /// challenge entry types leave PayloadData null.
+    /// </summary>
+    public class ChallengeWonPayload : PayloadAbstractBase<ChallengeWonPayload>{
+        public long ChallengeId;
+        public long WinnerId;
+        public string WinnerUrl;
+        public int WinnerScore;
+        public long LooserId;
+        public string LooserUrl;
+        public int LooserScore;
+        public int GoldPot;
+        public int Turns;
+        public string LocationId;
+
+        public override ChallengeWonPayload LoadFromJSONObject(JSONObject json) {
+            ChallengeId = json["Payload"]["ChallengeId"].l;
+            WinnerId = json["Payload"]["WinnerId"].l;
+            WinnerUrl = json["Payload"]["WinnerUrl"].str;
+            WinnerScore= json["Payload"]["WinnerScore"].i;
+            // The JSON keys are spelled "Loser..." while the fields are spelled "Looser...";
+            // renaming either side breaks the mapping.
+            LooserId = json["Payload"]["LoserId"].l;
+            LooserUrl = json["Payload"]["LoserUrl"].str;
+            LooserScore = json["Payload"]["LoserScore"].i;
+            GoldPot = json["Payload"]["GoldPot"].i;
+            Turns = json["Payload"]["Turns"].i;
+            LocationId = json["Payload"]["LocationId"].str;
+            return this;
+        }
+        
+    }
+}

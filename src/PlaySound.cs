@@ -1,0 +1,63 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using NodeCanvas;
+using NodeCanvas.Framework;
+using ParadoxNotion.Design;
+using Mimelin;
+
+/// <summary>
+/// Plays a sound by id, optionally stopping it after LoopDuration and optionally holding the graph
+/// until then.
+/// </summary>
+[ParadoxNotion.Design.Category("Mimelin")]
+public class PlaySound : ActionTask {
+
+	[RequiredField]
+	public string AudioId;
+
+	[RequiredField]
+	public bool Wait;
+
+	[RequiredField]
+	public bool Loop;
+	[RequiredField]
+	public float LoopDuration;
+	
+
+	AudioObject playback;
+	protected override void OnExecute ()
+	{
+		Debug.Log("Playing Sound"+AudioId);
+		playback = AudioController.Play(AudioId);
+
+		// LoopDuration is measured with the task's elapsedTime, so it counts from when this action
+		// started.
+		if(Loop)
+		{
+			StartCoroutine(WaitForLoop());
+		}
+		
+		// Wait without Loop never ends the action here, since only WaitForLoop calls EndAction
+		// when Wait is set.
+		if(!Wait)
+		{
+			EndAction(true);
+		}
+
+	}
+
+	IEnumerator WaitForLoop()
+	{
+		while(elapsedTime < LoopDuration)
+		{
+			yield return null;
+		}
+		playback.Stop();
+		if(Wait)
+		{
+			EndAction(true);
+		}
+	}
+		
+}

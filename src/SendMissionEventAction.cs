@@ -1,0 +1,24 @@
+using ParadoxNotion.Design;
+using Mimelin.ReRunners;
+using NodeCanvas.Framework;
+
+[Category("Missons")]
+public class SendMissionEventAction : ActionTask
+{
+	[RequiredField]
+	public string MissionType;
+
+	[RequiredField]
+	public string EventName;
+
+	public SendMissionEventAction()
+	{
+	}
+
+	protected override void OnExecute()
+	{
+		// Fire and forget: the action finishes at once, with no sender object passed.
+		BaseManager<MissionManager>.Instance.SendMissionEvent(MissionType, EventName, null);
+		this.EndAction(true);
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+using ReRunners.MergeCore;
+
+using Merge.Model;
+using Merge;
+
+using Mimelin.ReRunner;
+
+/// <summary>
+/// Holds references to the item level label and icon of a preview.
+/// </summary>
+public class UIKItemPreview: MonoBehaviour
+{
+	public UILabel ItemLevel;
+	public UIPlayerItemIcon ItemIcon;
+}
