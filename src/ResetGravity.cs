@@ -1,8 +1,6 @@
 using UnityEngine;
-using NodeCanvas;
 using NodeCanvas.Framework;
 using ParadoxNotion.Design;
-using Mimelin;
 
 /// <summary>
 /// Restores world gravity to the project default, so a cutscene that changed Physics.gravity does
