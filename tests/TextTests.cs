@@ -1,0 +1,61 @@
+using I2.Loc;
+using UnityEngine;
+using Xunit;
+
+public class TextTests
+{
+	public TextTests() { EngineHost.Reset(); }
+
+	static void Source(string path, string csv) { EngineHost.AddResource(path, new TextAsset(csv)); }
+
+	[Fact]
+	public void J4_SetLanguageSwitchesScriptLocalizationText()
+	{
+		Source("I2Languages", "Key,English,Deutsch\nUI/YES,Yes,Ja\n");
+		var go = new GameObject("language button");
+		go.SetActive(false);
+		var button = go.AddComponent<SetLanguage>();
+		button._Language = "deutsch";
+		go.SetActive(true);
+		Assert.Equal("Yes", ScriptLocalization.UI.YES);
+
+		go.SendMessage("OnClick");
+		Assert.Equal("Ja", ScriptLocalization.UI.YES);
+
+		button._Language = "Klingon";
+		go.SendMessage("OnClick");
+		Assert.Equal("Deutsch", LocalizationManager.CurrentLanguage);
+		Assert.Equal("", ScriptLocalization.UI.NO);
+	}
+
+	[Fact]
+	public void J5_LanguageSelectionFillsPopupAndSetsLanguage()
+	{
+		Source("Localization", "KEY,English,Deutsch\n");
+		var go = new GameObject("language popup");
+		go.SetActive(false);
+		var popup = go.AddComponent<UIPopupList>();
+		go.AddComponent<LanguageSelection>();
+		go.SetActive(true);
+		Assert.Equal(new[] { "English", "Deutsch" }, popup.items);
+		Assert.Equal("English", popup.value);
+
+		EngineHost.Step(1 / 60f);
+		popup.value = "Deutsch";
+		Assert.Equal("Deutsch", Localization.language);
+	}
+
+	[Fact]
+	public void LanguageSourceMatchesRegionsAndReadsQuotedTexts()
+	{
+		Source("I2Languages", "Key,English (United States),Français\r\nUI/YES,\"Yes, \"\"sure\"\"\",Oui\r\n");
+		Assert.True(LocalizationManager.HasLanguage("FRANÇAIS", false, true));
+		Assert.False(LocalizationManager.HasLanguage("English", false, true));
+		Assert.True(LocalizationManager.HasLanguage("English", true, true));
+
+		LocalizationManager.CurrentLanguage = "Français";
+		LocalizationManager.CurrentLanguage = "English";
+		Assert.Equal("English (United States)", LocalizationManager.CurrentLanguage);
+		Assert.Equal("Yes, \"sure\"", ScriptLocalization.UI.YES);
+	}
+}
