@@ -1,13 +1,8 @@
-using Connection;
-using UI;
-using UI.Popups;
-using UI.Session.Header;
 using UnityEngine;
 
 namespace Journal {
     /// <summary>
-    /// Filled from the entry's nested "Payload" object. JournalEntry never builds this type; both
-    /// challenge entry types leave PayloadData null.
+    /// Filled from the entry's nested "Payload" object.
     /// </summary>
     public class ChallengeWonPayload : PayloadAbstractBase<ChallengeWonPayload>{
         public long ChallengeId;

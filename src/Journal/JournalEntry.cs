@@ -1,15 +1,5 @@
 using System;
-using Audio;
-using Connection;
-using Coroutines;
-using UI;
-using UI.Lightbox;
-using UI.Popups;
-using UI.Session.Header;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.UI.Extensions;
-using Image = UnityEngine.UI.Image;
 
 
 namespace Journal {
@@ -68,13 +58,10 @@ namespace Journal {
                 case JournalEntryType.TEXT_STATUS:
                     PayloadData = new TextStatusPayload().LoadFromJSONObject(json);
                     break;
-                // Challenge results are set to null explicitly, clearing any payload from an
-                // earlier load of this object.
+                // Both challenge results carry the winner/loser payload.
                 case JournalEntryType.CHALLENGE_LOST:
-                    PayloadData = null;
-                    break;
                 case JournalEntryType.CHALLENGE_WIN:
-                    PayloadData = null;
+                    PayloadData = new ChallengeWonPayload().LoadFromJSONObject(json);
                     break;
             }
         }

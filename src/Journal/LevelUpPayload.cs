@@ -1,5 +1,3 @@
-using Connection;
-
 namespace Journal {
     public class LevelUpPayload : PayloadAbstractBase<LevelUpPayload> {
 

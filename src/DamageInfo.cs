@@ -1,0 +1,6 @@
+/// <summary>
+/// Details of the damage a DamageFrame records.
+/// </summary>
+public class DamageInfo
+{
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// How a death in a recording came about.
+/// </summary>
+public enum DeathType
+{
+	None
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// What a recorded movement frame shows the character doing.
+/// </summary>
+public enum FrameFlags
+{
+	Idle
+}

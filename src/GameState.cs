@@ -1,0 +1,9 @@
+/// <summary>
+/// The phase of a race.
+/// </summary>
+public enum GameState
+{
+	NotStarted,
+	Playing,
+	Finished
+}
