@@ -1,10 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
-
-using ReRunners.MergeCore;
-
-using Merge.Model;
-using Merge;
 
 using Mimelin.ReRunner;
 

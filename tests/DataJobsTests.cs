@@ -106,6 +106,16 @@ public class DataJobsTests
 	}
 
 	[Fact]
+	public void J7_DailyMissionReadsMissionAndNestedType()
+	{
+		var mission = new ReRunners.Managers.DailyMission();
+		mission.FromJson(new JSONObject("{\"MissionId\":4,\"MissionTypeId\":\"run_5k\",\"Status\":1,\"CounterStartValue\":20,"
+			+ "\"MissionType\":{\"Threshold\":5000,\"Counter\":\"distance\",\"RewardType\":\"coins\",\"RewardAmount\":150}}"));
+		Assert.Equal((4, "run_5k", 1, 20, 5000, "distance", "coins", 150),
+			(mission.MissionId, mission.MissionTypeId, mission.Status, mission.CounterStartValue, mission.Threshold, mission.Counter, mission.RewardType, mission.RewardAmount));
+	}
+
+	[Fact]
 	public void J8_SeasonScheduleFollowsServerTime()
 	{
 		var root = DateTime.UtcNow.AddHours(-49.5);
