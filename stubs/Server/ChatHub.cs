@@ -32,34 +32,41 @@ namespace Server
 			var client = new Client { Socket = await context.WebSockets.AcceptWebSocketAsync() };
 			clients[client] = true;
 			var buffer = new byte[8192];
-			try
-			{
-				while (true)
+			using (stopping.Register(() => Close(client)))
+				try
 				{
-					var text = new MemoryStream();
-					WebSocketReceiveResult result;
-					do
+					while (true)
 					{
-						result = await client.Socket.ReceiveAsync(buffer, stopping);
-						text.Write(buffer, 0, result.Count);
-					} while (!result.EndOfMessage);
-					if (result.MessageType == WebSocketMessageType.Close)
-					{
-						await client.Socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None);
-						break;
+						var text = new MemoryStream();
+						WebSocketReceiveResult result;
+						do
+						{
+							result = await client.Socket.ReceiveAsync(buffer, CancellationToken.None);
+							text.Write(buffer, 0, result.Count);
+						} while (!result.EndOfMessage);
+						if (result.MessageType == WebSocketMessageType.Close)
+						{
+							if (client.Socket.State == WebSocketState.CloseReceived)
+								await client.Socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None);
+							break;
+						}
+						var replies = new JsonArray();
+						foreach (var command in JsonNode.Parse(text.ToArray()).AsArray())
+							replies.Add(await Run(client, command));
+						await Send(client, replies);
 					}
-					var replies = new JsonArray();
-					foreach (var command in JsonNode.Parse(text.ToArray()).AsArray())
-						replies.Add(await Run(client, command));
-					await Send(client, replies);
 				}
-			}
-			catch (OperationCanceledException)
-			{
-				await client.Socket.CloseOutputAsync(WebSocketCloseStatus.EndpointUnavailable, "server stopping", CancellationToken.None);
-			}
+				catch (WebSocketException) { }
+				finally { clients.TryRemove(client, out _); }
+		}
+
+		/// <summary>The server is stopping: tells the client it is going away.</summary>
+		static async void Close(Client client)
+		{
+			await client.SendLock.WaitAsync();
+			try { await client.Socket.CloseOutputAsync(WebSocketCloseStatus.EndpointUnavailable, "server stopping", CancellationToken.None); }
 			catch (WebSocketException) { }
-			finally { clients.TryRemove(client, out _); }
+			finally { client.SendLock.Release(); }
 		}
 
 		async Task<JsonObject> Run(Client client, JsonNode command)
