@@ -1,15 +1,25 @@
+using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
-/// Reports analytics events. There is no analytics service here: events are written to the log.
+/// Sends the game's analytics events; the analytics service is not part of this build, so each event is logged.
 /// </summary>
 public static class TrackingManager
 {
 	/// <summary>
-	/// Reports that the player reached a first-time-user-experience step.
+	/// An event with its fields.
+	/// </summary>
+	public static void NamedEvent(string name, Dictionary<string, string> parameters)
+	{
+		Debug.Log("Tracking event " + name + ": " + string.Join(", ", parameters.Select(p => p.Key + "=" + p.Value)));
+	}
+
+	/// <summary>
+	/// The player reached a step of the first-time experience.
 	/// </summary>
 	public static void FtueStep(string stepName)
 	{
-		Debug.Log("Tracking FtueStep: " + stepName);
+		NamedEvent("ftue_step", new Dictionary<string, string>() { { "step", stepName } });
 	}
 }

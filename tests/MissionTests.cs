@@ -51,8 +51,8 @@ public class MissionTests : IDisposable
 		manager.StartNewMission("Intro");
 
 		Assert.Equal(Const.DEFAULT_GRAVITY, Physics.gravity);
-		Assert.Contains("Tracking FtueStep: met_guide", log);
-		Assert.DoesNotContain("Tracking FtueStep: never", log);
+		Assert.Contains("Tracking event ftue_step: step=met_guide", log);
+		Assert.DoesNotContain("Tracking event ftue_step: step=never", log);
 		Assert.True(manager.IsMissionAndStepActive("Intro", "Follow"));
 		Assert.Equal(2, updates);
 		Assert.Equal("Intro", manager.transform.GetChild(0).name);
