@@ -2,7 +2,6 @@ using UnityEngine;
 using Mimelin;
 using Mimelin.ReRunners;
 using Mimelin.ReRunner;
-using Merge;
 using System.Collections;
 
 /// <summary>

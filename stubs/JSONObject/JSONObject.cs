@@ -81,6 +81,7 @@ public class JSONObject
 	}
 
 	public void AddField(string name, string val) { AddField(name, new JSONObject { type = Type.STRING, str = val }); }
+	public void AddField(string name, int val) { AddField(name, new JSONObject { type = Type.NUMBER, n = val, i = val, l = val }); }
 
 	/// <summary>Adds a field to an object (a NULL object becomes one).</summary>
 	public void AddField(string name, JSONObject obj)
