@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Mimelin.ReRunner;
 using Mimelin.ReRunners;
@@ -81,14 +82,14 @@ public class StartTests : IDisposable
 	}
 
 	[Fact]
-	public void J3_RefusedVersionOrNoServerLoadsNothing()
+	public async Task J3_RefusedVersionOrNoServerLoadsNothing()
 	{
 		File.WriteAllText(VersionFile, "{\"valid\": false}");
 		var connection = Boot(StartServer());
 		connection.StartCoroutine(connection.CheckIfVersionIsValid());
 		StepUntil(() => log.Any(l => l.StartsWith("Version " + CurrentBundleVersion.version + " is not valid")));
 
-		server.StopAsync().Wait();
+		await server.StopAsync();
 		connection.StartCoroutine(connection.CheckIfVersionIsValid());
 		StepUntil(() => log.Any(l => l.StartsWith("Version check failed")));
 		Assert.Null(ConfigurationManager.Instance.JSON);
