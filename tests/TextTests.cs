@@ -11,7 +11,7 @@ public class TextTests
 	[Fact]
 	public void J4_SetLanguageSwitchesScriptLocalizationText()
 	{
-		Source("I2Languages", "Key,English,Deutsch\nUI/YES,Yes,Ja\n");
+		Source("I2Languages", "Key,English,Deutsch\nUI/YES,Yes,Ja\nDailyMission/RUN500METERS,Run 500 m,Lauf 500 m\n");
 		var go = new GameObject("language button");
 		go.SetActive(false);
 		var button = go.AddComponent<SetLanguage>();
@@ -21,6 +21,7 @@ public class TextTests
 
 		go.SendMessage("OnClick");
 		Assert.Equal("Ja", ScriptLocalization.UI.YES);
+		Assert.Equal("Lauf 500 m", new ReRunners.Managers.DailyMission { MissionTypeId = "run500meters" }.Description);
 
 		button._Language = "Klingon";
 		go.SendMessage("OnClick");
