@@ -1,7 +1,6 @@
 using NodeCanvas.Framework;
 using ParadoxNotion.Design;
 using UnityEngine;
-using Mimelin;
 
 /// <summary>
 /// Closes whatever screen is current and ends only when its OnClose event fires.

@@ -2,7 +2,6 @@ using NodeCanvas.Framework;
 using ParadoxNotion.Design;
 using UnityEngine;
 
-using Mimelin;
 using Mimelin.ReRunner;
 
 /// <summary>

@@ -16,6 +16,8 @@ public class ServerConnectionManager : ApplicationManager<ServerConnectionManage
 	public const string SignInPath = "/api/public/signin";
 	public const string CountersPath = "/api/counters";
 	public const string AchievementGroupsPath = "/api/achievements/groups";
+	public const string MissionRewardPath = "/api/missions/reward";
+	public const string MissionSavePath = "/api/missions/save";
 
 	/// <summary>
 	/// Where the server is, e.g. "http://127.0.0.1:5080"; set by the scene.

@@ -1,5 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using Microsoft.AspNetCore.Builder;
+using Mimelin.ReRunner;
 using Mimelin.ReRunners;
 using NodeCanvas.Framework;
 using NodeCanvas.StateMachines;
@@ -9,6 +16,8 @@ using Xunit;
 public class MissionTests : IDisposable
 {
 	readonly List<string> log = new List<string>();
+	readonly string data = Path.Combine(Path.GetTempPath(), "mission-tests-" + Guid.NewGuid().ToString("N"));
+	WebApplication server;
 
 	public MissionTests()
 	{
@@ -19,7 +28,50 @@ public class MissionTests : IDisposable
 	public void Dispose()
 	{
 		Application.logMessageReceived -= OnLog;
+		if (server != null) server.StopAsync().Wait();
 		EngineHost.Reset();
+		if (Directory.Exists(data)) Directory.Delete(data, true);
+	}
+
+	/// <summary>Starts the server stand-in on a copy of its data, then signs in as the boot scene does.</summary>
+	void SignIn(GameObject managers)
+	{
+		var source = Server.StandIn.FindDataDir();
+		foreach (var file in Directory.GetFiles(source, "*.json", SearchOption.AllDirectories))
+		{
+			var copy = Path.Combine(data, Path.GetRelativePath(source, file));
+			Directory.CreateDirectory(Path.GetDirectoryName(copy));
+			File.Copy(file, copy);
+		}
+		server = Server.StandIn.Start(0, data);
+		managers.AddComponent<GlobalStateManager>();
+		var connection = managers.AddComponent<ServerConnectionManager>();
+		connection.ServerAddress = server.Urls.First();
+		connection.StartCoroutine(connection.GetTokenFromIdentities(null));
+		StepUntil(() => GlobalStateManager.Instance.User != null);
+	}
+
+	static void StepUntil(Func<bool> done)
+	{
+		var clock = Stopwatch.StartNew();
+		while (!done() && clock.Elapsed.TotalSeconds < 10) { EngineHost.Step(1 / 60f); Thread.Sleep(1); }
+		Assert.True(done());
+	}
+
+	/// <summary>Sets a serialized field as the scene file would.</summary>
+	static T Set<T>(T component, string field, object value)
+	{
+		typeof(T).GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(component, value);
+		return component;
+	}
+
+	static UIScreen ScreenPrefab(string name)
+	{
+		var go = new GameObject(name);
+		go.SetActive(false);
+		var screen = go.AddComponent<UIScreen>();
+		EngineHost.MakePrefab(go);
+		return screen;
 	}
 
 	void OnLog(string text, string stackTrace, LogType type) { log.Add(text); }
@@ -56,5 +108,100 @@ public class MissionTests : IDisposable
 		Assert.True(manager.IsMissionAndStepActive("Intro", "Follow"));
 		Assert.Equal(2, updates);
 		Assert.Equal("Intro", manager.transform.GetChild(0).name);
+	}
+
+	[Fact]
+	public void J38_ScreenActionsShowCloseAndHideTheUI()
+	{
+		var tour = new FSM("Tour");
+		tour.AddState("Notice", new ShowUIScreen { Screen = ScreenPrefab("Notice") });
+		tour.AddState("Closing", new CloseCurrentUIScreenAction());
+		tour.AddState("Dialog", new ShowUIScreen { Screen = ScreenPrefab("Dialog"), Wait = true });
+		tour.AddState("Hidden", new HideUI());
+		tour.AddTransition("Notice", null, "Closing");
+		tour.AddTransition("Closing", null, "Dialog");
+		tour.AddTransition("Dialog", null, "Hidden");
+		var manager = Manager(tour);
+		manager.gameObject.AddComponent<UIManager>();
+
+		manager.StartNewMission("Tour");
+		EngineHost.Step(1 / 60f);
+		Assert.Equal(new[] { "UI screen opened: Notice(Clone)", "UI screen closed: Notice(Clone)", "UI screen opened: Dialog(Clone)" }, log.Where(l => l.StartsWith("UI screen")));
+		Assert.Null(GameObject.FindObjectsOfType<UIScreen>().FirstOrDefault(s => s.name == "Notice(Clone)"));
+		Assert.True(manager.IsMissionAndStepActive("Tour", "Dialog"));
+
+		UIManager.Instance.CurrentScreen.CloseUI();
+		EngineHost.Step(1 / 60f);
+		EngineHost.Step(1 / 60f);
+		var hiding = UIManager.Instance.CurrentScreen;
+		Assert.True(manager.IsMissionAndStepActive("Tour", "Hidden"));
+		Assert.Equal(new object[] { false, false, GameHUD.HUDElementGroups.None }, new object[] { hiding.ShowControls, hiding.RequiresMainCameraFilter, hiding.ActiveHUDGroup });
+	}
+
+	[Fact]
+	public void J38_MissionActionsSaveAndClaimTheReward()
+	{
+		var delivery = new FSM("Delivery");
+		delivery.AddState("Delivered", new SaveMissionAction(), new RewardMissionAction());
+		delivery.AddState("Rewarded");
+		delivery.AddTransition("Delivered", null, "Rewarded");
+		var manager = Manager(delivery);
+		SignIn(manager.gameObject);
+
+		manager.StartNewMission("Delivery");
+		Assert.True(manager.IsMissionAndStepActive("Delivery", "Delivered"));
+		StepUntil(() => manager.IsMissionAndStepActive("Delivery", "Rewarded"));
+		Assert.Equal(1250, GlobalStateManager.Instance.User.totalCoins);
+		StepUntil(() => log.Contains("Mission Delivery saved"));
+		var saved = Directory.GetFiles(Path.Combine(data, "uploads"), "*api_missions_save").Single();
+		Assert.Equal("{\"mission\":\"Delivery\",\"step\":\"Delivered\"}", File.ReadAllText(saved));
+	}
+
+	[Fact]
+	public void J39_TriggersAndInteractionsStartMissionsAndSendEvents()
+	{
+		var quest = new FSM("Quest");
+		quest.AddState("Talk");
+		quest.AddState("Run");
+		quest.AddTransition("Talk", "talked", "Run");
+		var race = new FSM("Race");
+		race.AddState("Wait");
+		race.AddState("Going");
+		race.AddState("Finish");
+		race.AddTransition("Wait", "go", "Going");
+		race.AddTransition("Going", "go", "Finish");
+		var manager = Manager(quest, race);
+		var scene = new GameObject("Scene");
+		scene.SetActive(false);
+		var starter = new GameObject("Starter");
+		starter.transform.SetParent(scene.transform);
+		starter.AddComponent<StartMissionPlayerInteraction>().MissionType = quest;
+		var talker = new GameObject("Talker");
+		talker.transform.SetParent(scene.transform);
+		Set(talker.AddComponent<SendMissionEventlPlayerInteraction>(), "EventName", "talked").MissionType = quest;
+		var gate = new GameObject("Gate").AddComponent<BoxCollider>();
+		var line = new GameObject("Line").AddComponent<BoxCollider>();
+		var startOnTrigger = scene.AddComponent<StartMissionOnTrigger>();
+		Set(Set(startOnTrigger, "TriggerColliders", new Collider[] { gate }), "OnTriggerEnter", true).MissionType = race;
+		var eventOnTrigger = scene.AddComponent<SendMissionEventOnTrigger>();
+		Set(Set(Set(eventOnTrigger, "TriggerColliders", new Collider[] { line }), "OnTriggerEnter", true), "EventName", "go").MissionType = race;
+		scene.SetActive(true);
+		EngineHost.Step(1 / 60f);
+		var runner = new GameObject("Runner").AddComponent<BoxCollider>();
+
+		starter.SendMessage("OnPlayerInteract");
+		Assert.False(manager.IsMissionStarted("Quest"));
+		starter.SendMessage("OnPlayerInteract");
+		talker.SendMessage("OnPlayerInteract");
+		Assert.True(manager.IsMissionAndStepActive("Quest", "Talk"));
+		talker.SendMessage("OnPlayerInteract");
+		Assert.True(manager.IsMissionAndStepActive("Quest", "Run"));
+
+		gate.SendMessage("OnTriggerEnter", runner);
+		Assert.False(manager.IsMissionStarted("Race"));
+		gate.SendMessage("OnTriggerEnter", runner);
+		line.SendMessage("OnTriggerEnter", runner);
+		line.SendMessage("OnTriggerEnter", runner);
+		Assert.True(manager.IsMissionAndStepActive("Race", "Going"));
 	}
 }

@@ -11,6 +11,7 @@ namespace Mimelin.ReRunner
 	{
 		public bool ShowControls = true;
 		public bool RequiresMainCameraFilter = true;
+		public GameHUD.HUDElementGroups ActiveHUDGroup;
 
 		/// <summary>
 		/// Asked by CloseUI; returning false keeps the screen open.

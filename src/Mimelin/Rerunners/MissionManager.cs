@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using NodeCanvas.StateMachines;
 using UnityEngine;
@@ -76,6 +77,43 @@ namespace Mimelin.ReRunners
 		public bool IsMissionAndStepActive(string missionType, string step)
 		{
 			return IsMissionStarted(missionType) && runningMissions[missionType].currentStateName == step;
+		}
+
+		/// <summary>
+		/// Claims the mission's reward from the server, takes the rewarded user from the answer, then calls onDone.
+		/// </summary>
+		public void RewardMission(string missionName, Action onDone)
+		{
+			StartCoroutine(ClaimReward(missionName, onDone));
+		}
+
+		private IEnumerator ClaimReward(string missionName, Action onDone)
+		{
+			var body = new JSONObject(JSONObject.Type.OBJECT);
+			body.AddField("mission", missionName);
+			yield return StartCoroutine(ServerConnectionManager.Instance.Post(ServerConnectionManager.MissionRewardPath, body.ToString(), (answer) =>
+			{
+				GlobalStateManager.Instance.User = User.FromJson(answer["User"]);
+				Debug.Log("Mission " + missionName + " rewarded: " + GlobalStateManager.Instance.User.totalCoins + " coins");
+			}));
+			onDone();
+		}
+
+		/// <summary>
+		/// Posts the mission's current step to the server.
+		/// </summary>
+		public void SaveMissionToServer(string missionName)
+		{
+			FSM mission;
+			if (!runningMissions.TryGetValue(missionName, out mission))
+			{
+				Debug.LogError("Cannot save mission " + missionName + ", which is not started");
+				return;
+			}
+			var body = new JSONObject(JSONObject.Type.OBJECT);
+			body.AddField("mission", missionName);
+			body.AddField("step", mission.currentStateName);
+			StartCoroutine(ServerConnectionManager.Instance.Post(ServerConnectionManager.MissionSavePath, body.ToString(), (answer) => Debug.Log("Mission " + missionName + " saved")));
 		}
 
 		private void OnMissionStepChanged(FSM mission)
