@@ -1,0 +1,9 @@
+/// <summary>
+/// The kinds of item a player can carry and fuel.
+/// </summary>
+public enum PlayerItemClass
+{
+	None,
+	Jetpack,
+	Rocket
+}

@@ -1,0 +1,72 @@
+using UnityEngine;
+using Xunit;
+
+public class GameplayTests
+{
+	public GameplayTests() { EngineHost.Reset(); }
+
+	/// <summary>Builds an inactive object, adds the components, lets the caller set fields, activates it.</summary>
+	static GameObject Make(string name, System.Action<GameObject> setup, params System.Type[] types)
+	{
+		var go = new GameObject(name);
+		go.SetActive(false);
+		foreach (var t in types) go.AddComponent(t);
+		setup?.Invoke(go);
+		go.SetActive(true);
+		return go;
+	}
+
+	static readonly RaycastCollider Down = new RaycastCollider { direction = RC_Direction.DOWN };
+
+	[Fact]
+	public void J31_MovementModifiersChangeTheCharacter()
+	{
+		var player = Make("player", null, typeof(RaycastCharacterController), typeof(PlayerAttributeModifier), typeof(BoxCollider), typeof(SlopeBehaviour));
+		var ctrl = player.GetComponent<RaycastCharacterController>();
+		var mods = player.GetComponent<PlayerAttributeModifier>();
+		var col = player.GetComponent<Collider>();
+		player.GetComponent<SlopeBehaviour>().slopeSpeedNerf = 2f;
+		var drag = Make("drag", g => g.GetComponent<DragModificationPlatform>().DragValue = 0.5f, typeof(DragModificationPlatform));
+		var speed = Make("speed", g => g.GetComponent<SpeedModificationPlatform>().ModificationAmount = 5f, typeof(SpeedModificationPlatform));
+		var jet = Make("jet", g => g.GetComponent<JetStream>().Force = new Vector2(0, 10), typeof(JetStream));
+		var slow = Make("slow", g => { var s = g.GetComponent<SlowDown>(); s.Strength = 5; s.AffectX = true; }, typeof(SlowDown));
+		EngineHost.Step(0.02f);
+
+		drag.GetComponent<Platform>().DoAction(Down, ctrl);
+		speed.GetComponent<Platform>().DoAction(Down, ctrl);
+		speed.GetComponent<Platform>().DoAction(Down, ctrl);
+		Assert.Equal(0.5f, mods.DragModifier);
+		Assert.Equal(0.1f, mods.SpeedPlatformModifier, 4);
+
+		jet.SendMessage("OnTriggerEnter", col);
+		Assert.True(ctrl.jump.forceFloating);
+		EngineHost.Step(0.02f);
+		Assert.Equal(0.2f, ctrl.Velocity.y, 4);
+		jet.SendMessage("OnTriggerExit", col);
+		Assert.False(ctrl.jump.forceFloating);
+
+		ctrl.Velocity = new Vector2(10, 0);
+		slow.SendMessage("OnTriggerEnter", col);
+		EngineHost.Step(0.02f);
+		Assert.Equal(9f, ctrl.Velocity.x, 4);
+		Assert.Equal(1, ctrl.SlowDownCount);
+
+		player.transform.localRotation = Quaternion.Euler(0, 0, 30);
+		EngineHost.Step(0.02f);
+		Assert.Equal(new MovementDetails().runSpeed + 1f, ctrl.movement.runSpeed, 4);
+	}
+
+	[Fact]
+	public void J33_PickupsPayOnce()
+	{
+		var player = Make("player", null, typeof(PlayerControls), typeof(PlayerItemDropper), typeof(BoxCollider));
+		var col = player.GetComponent<Collider>();
+		var fuel = Make("fuel", g => { var f = g.GetComponent<ItemFuelPickup>(); f.ItemClass = PlayerItemClass.Jetpack; f.FuelAmount = 3; }, typeof(ItemFuelPickup));
+		var item = Make("item", null, typeof(ItemPickup));
+		fuel.SendMessage("OnTriggerEnter", col);
+		fuel.SendMessage("OnTriggerEnter", col);
+		item.SendMessage("OnTriggerEnter", col);
+		Assert.Equal(3f, PlayerControls.Instance.Fuel[PlayerItemClass.Jetpack]);
+		Assert.True((bool)typeof(ItemPickup).GetField("wasPickedUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(item.GetComponent<ItemPickup>()));
+	}
+}
