@@ -69,4 +69,48 @@ public class GameplayTests
 		Assert.Equal(3f, PlayerControls.Instance.Fuel[PlayerItemClass.Jetpack]);
 		Assert.True((bool)typeof(ItemPickup).GetField("wasPickedUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(item.GetComponent<ItemPickup>()));
 	}
+
+	/// <summary>An animation whose frames are the tiles given; "tile!Event" gives a frame its event.</summary>
+	static SpriteAnimationEntry Anim(string name, params string[] tiles)
+	{
+		var entry = new SpriteAnimationEntry { name = name };
+		foreach (var t in tiles) entry.frames.Add(new AnimationPlayerFrame { tileName = t.Split('!')[0], eventName = t.Contains("!") ? t.Split('!')[1] : null });
+		return entry;
+	}
+
+	static GameObject Animated(string name, System.Action<GameObject> setup, params SpriteAnimationEntry[] anims)
+	{
+		return Make(name, g => { g.GetComponent<NGUIAnimationPlayer>().AnimationSet.Animations.AddRange(anims); setup?.Invoke(g); }, typeof(NGUIAnimationPlayer));
+	}
+
+	[Fact]
+	public void J35_SpriteAnimationFollowsStatesWaterAndEvents()
+	{
+		var hero = Make("hero", null, typeof(RaycastCharacterController), typeof(Player), typeof(BoxCollider));
+		var ctrl = hero.GetComponent<RaycastCharacterController>();
+		var look = Animated("look", g => { g.AddComponent<NGUI_SpriteAnimator>().controller = ctrl; g.GetComponent<NGUI_SpriteAnimator>().animator = g.GetComponent<NGUIAnimationPlayer>(); },
+			Anim("idle", "idle1"), Anim("walk", "walk1", "walk2"), Anim("fall", "fall1"));
+		var sprite = look.GetComponent<UISprite>();
+		EngineHost.Step(0.02f);
+		Assert.Equal("idle1", sprite.spriteName);
+		ctrl.State = CharacterState.WALKING;
+		ctrl.Velocity = new Vector2(-1, 0);
+		EngineHost.Step(0.1f);
+		Assert.Equal("walk2", sprite.spriteName);
+		Assert.True(look.transform.localScale.x < 0);
+		ctrl.State = CharacterState.IDLE;
+		Assert.Equal("fall1", sprite.spriteName);
+
+		var jelly = Animated("jelly", g => g.AddComponent<JellyCube>(), Anim("wobble", "w1"));
+		var water = Make("water", g => g.transform.SetParent(jelly.transform), typeof(Water));
+		water.SendMessage("OnTriggerEnter", hero.GetComponent<Collider>());
+		EngineHost.Step(0.02f);
+		Assert.Equal(0.5f, jelly.GetComponent<NGUIAnimationPlayer>().SpeedModifier);
+
+		var picker = Animated("picker", g => g.AddComponent<RandomAnimationPicker>(), Anim("a", "a1", "a2!Change"), Anim("b", "b1"));
+		picker.GetComponent<NGUIAnimationPlayer>().CurrentAnimation = "a";
+		EngineHost.Step(0.02f);
+		EngineHost.Step(0.1f);
+		Assert.Equal("b1", picker.GetComponent<UISprite>().spriteName);
+	}
 }
