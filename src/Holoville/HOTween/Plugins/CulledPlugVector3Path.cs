@@ -1,7 +1,5 @@
 using Holoville.HOTween;
 using Holoville.HOTween.Plugins;
-using Holoville.HOTween.Plugins.Core;
-using Holoville.HOTween.Core;
 using UnityEngine;
 using Mimelin.ReRunner;
 
