@@ -51,7 +51,7 @@ namespace Holoville.HOTween.Plugins
                 if (isRelative)
                     points[i] = start + points[i];
                 if (i > 0)
-                    length += Distance(points[i - 1], points[i]);
+                    length += Vector3.Distance(points[i - 1], points[i]);
             }
         }
 
@@ -67,7 +67,7 @@ namespace Holoville.HOTween.Plugins
             Vector3 pos = points[points.Count - 1];
             for (int i = 1; i < points.Count; i++)
             {
-                float l = Distance(points[i - 1], points[i]);
+                float l = Vector3.Distance(points[i - 1], points[i]);
                 if (d <= l && l > 0)
                 {
                     pos = points[i - 1] + (points[i] - points[i - 1]) * (d / l);
@@ -79,12 +79,6 @@ namespace Holoville.HOTween.Plugins
             if ((lockAxis & Axis.Y) != 0) pos.y = start.y;
             if ((lockAxis & Axis.Z) != 0) pos.z = start.z;
             set(pos);
-        }
-
-        static float Distance(Vector3 a, Vector3 b)
-        {
-            Vector3 v = b - a;
-            return (float)Math.Sqrt(v.x * v.x + v.y * v.y + v.z * v.z);
         }
     }
 }
