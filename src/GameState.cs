@@ -1,9 +1,9 @@
 /// <summary>
-/// Where a game (race) is: loading, being played, or finished.
+/// The phase of a race.
 /// </summary>
 public enum GameState
 {
-    Loading,
-    Playing,
-    Finished
+	NotStarted,
+	Playing,
+	Finished
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Mimelin.ReRunner;
 using UnityEngine;
 
 /// <summary>
@@ -10,6 +11,7 @@ public class OpponentData
     public string UserUrl;
     public string RecordingUrl;
     public TextAsset Recording;
+    public UserInfo User;
     public float TotalTime;
     public long OpponentXp;
     public List<int> Items;
