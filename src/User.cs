@@ -11,6 +11,7 @@ public class User
 	public string UserCode;
 	public long InvitedBy;
 	public long totalCoins;
+	public long Xp;
 
 	public static User FromJson(JSONObject j)
 	{

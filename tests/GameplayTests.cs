@@ -113,4 +113,38 @@ public class GameplayTests
 		EngineHost.Step(0.1f);
 		Assert.Equal("b1", picker.GetComponent<UISprite>().spriteName);
 	}
+
+	[Fact]
+	public void J14_GhostIsInvulnerableForItsTime()
+	{
+		var ghost = Make("ghost", g => g.GetComponent<GhostDeathCondition>().InvulnerabilityTime = 1f, typeof(GhostDeathCondition)).GetComponent<GhostDeathCondition>();
+		EngineHost.Step(0.5f);
+		EngineHost.Step(0.5f);
+		Assert.True(ghost.Invulnerable);
+		EngineHost.Step(0.6f);
+		Assert.False(ghost.Invulnerable);
+	}
+
+	class Receiver : MonoBehaviour
+	{
+		public GameObject Got;
+		void OnRocketExplosion(GameObject rocket) { Got = rocket; }
+	}
+
+	[Fact]
+	public void J34_RocketLiftsOffOnceAndReportsItsExplosion()
+	{
+		var receiver = Make("receiver", null, typeof(Receiver)).GetComponent<Receiver>();
+		var rocket = Make("rocket", g => g.GetComponent<GenericRocket>().EventReciever = receiver.transform, typeof(UISpriteAnimation), typeof(GenericRocket));
+		var player = Make("player", g => g.tag = "Player", typeof(BoxCollider));
+		EngineHost.Step(0.1f);
+		Assert.False(rocket.GetComponent<UISpriteAnimation>().enabled);
+		rocket.SendMessage("OnTriggerEnter", player.GetComponent<Collider>());
+		Assert.True(rocket.GetComponent<UISpriteAnimation>().enabled);
+		EngineHost.Step(1f);
+		Assert.Equal(5000f, rocket.transform.position.y, 1);
+		EngineHost.Step(3f);
+		Assert.True(rocket == null);
+		Assert.Equal("rocket", receiver.Got.name);
+	}
 }

@@ -1,0 +1,33 @@
+using System.Collections;
+using Mimelin.ReRunner;
+using UnityEngine;
+
+/// <summary>
+/// Shows the game's own dialogs.
+/// </summary>
+public class DialogManager : ApplicationManager<DialogManager>
+{
+	/// <summary>
+	/// Prefab of the time coin reward screen: a UIScreen with a UILabel.
+	/// </summary>
+	public UIScreen TimeCoinDialog;
+
+	/// <summary>
+	/// Credits the coins and XP to the signed-in user, then shows the reward until the screen closes.
+	/// </summary>
+	public IEnumerator ShowTimeCoinUI(int coinReward, int xpReward)
+	{
+		User user = GlobalStateManager.Instance.User;
+		if (user == null)
+		{
+			Debug.LogError("Time coin reward without a signed-in user");
+			yield break;
+		}
+		user.totalCoins += coinReward;
+		user.Xp += xpReward;
+		Debug.Log("Time coins: +" + coinReward + " coins, +" + xpReward + " XP");
+		UIScreen screen = Instantiate(TimeCoinDialog);
+		screen.GetComponentInChildren<UILabel>().text = "+" + coinReward + " coins\n+" + xpReward + " XP";
+		yield return screen.ShowAndWait(true);
+	}
+}
