@@ -13,7 +13,7 @@ namespace Holoville.HOTween.Plugins
         Axis lockAxis;
         Tweener tweener;
         Action<Vector3> set;
-        Vector3 start;
+        Vector3 start, last;
         List<Vector3> points;
         float length;
 
@@ -31,7 +31,7 @@ namespace Holoville.HOTween.Plugins
             return this;
         }
 
-        /// <summary>Locked axes keep their start values.</summary>
+        /// <summary>Locked axes keep the values they had when the lock was set.</summary>
         public PlugVector3Path LockPosition(Axis p_lockAxis)
         {
             lockAxis = p_lockAxis;
@@ -41,7 +41,7 @@ namespace Holoville.HOTween.Plugins
         internal void Init(Tweener tweener, Vector3 start, Action<Vector3> set)
         {
             this.tweener = tweener;
-            this.start = start;
+            this.start = last = start;
             this.set = set;
             points = new List<Vector3>(path);
             if (closed)
@@ -75,10 +75,10 @@ namespace Holoville.HOTween.Plugins
                 }
                 d -= l;
             }
-            if ((lockAxis & Axis.X) != 0) pos.x = start.x;
-            if ((lockAxis & Axis.Y) != 0) pos.y = start.y;
-            if ((lockAxis & Axis.Z) != 0) pos.z = start.z;
-            set(pos);
+            if ((lockAxis & Axis.X) != 0) pos.x = last.x;
+            if ((lockAxis & Axis.Y) != 0) pos.y = last.y;
+            if ((lockAxis & Axis.Z) != 0) pos.z = last.z;
+            set(last = pos);
         }
     }
 }
