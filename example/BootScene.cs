@@ -18,6 +18,7 @@ namespace Example
 			boot.AddComponent<CounterManager>();
 			boot.AddComponent<AchievementManager>();
 			boot.AddComponent<UIManager>();
+			boot.AddComponent<ChatManager>();
 
 			// The end-of-match screen prefab: a screen with its score label.
 			var screen = new GameObject("EndOfMatchResult");

@@ -133,6 +133,7 @@ public class ChatManager : ApplicationManager<ChatManager>
 		Subscribe(GLOBAL_CHAT_CHANNEL);
 
 		Connected = true;
+		Debug.Log("Chat connected as client " + client);
 	}
 
 	public void Subscribe(string channel) {

@@ -66,13 +66,14 @@ public class StartTests : IDisposable
 	[Fact]
 	public void J3_VersionCheckLoadsConfigurationAndSignInRaisesOnAuthenticated()
 	{
-		var connection = Boot(StartServer());
+		var url = StartServer();
+		var connection = Boot(url);
 		bool loaded = false, authenticated = false;
 		ConfigurationManager.Instance.OnConfigurationLoaded += () => loaded = true;
 		connection.OnAuthenticated += () => authenticated = true;
 		connection.StartCoroutine(connection.CheckIfVersionIsValid());
 		StepUntil(() => loaded);
-		Assert.Equal(new JSONObject(File.ReadAllText(VersionFile))["configuration"].ToString(), ConfigurationManager.Instance.JSON.ToString());
+		Assert.Equal(new JSONObject(File.ReadAllText(VersionFile).Replace("{port}", new Uri(url).Port.ToString()))["configuration"].ToString(), ConfigurationManager.Instance.JSON.ToString());
 
 		connection.StartCoroutine(connection.GetTokenFromIdentities(null));
 		StepUntil(() => authenticated);
@@ -142,5 +143,6 @@ public class StartTests : IDisposable
 		var seen = expected.Select(e => log.FindIndex(l => l.StartsWith(e))).ToArray();
 		Assert.DoesNotContain(-1, seen);
 		Assert.Equal(seen.OrderBy(i => i), seen);
+		Assert.Contains(log, l => l.StartsWith("Chat connected"));
 	}
 }
