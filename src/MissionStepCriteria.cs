@@ -110,6 +110,7 @@ public class MissionStepCriteria : MonoBehaviour
 	
 	public void Update()
 	{
+		FixGameObjectName();
 	}
 	
 	private void FixGameObjectName()

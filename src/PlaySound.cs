@@ -1,10 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using NodeCanvas;
 using NodeCanvas.Framework;
 using ParadoxNotion.Design;
-using Mimelin;
 
 /// <summary>
 /// Plays a sound by id, optionally stopping it after LoopDuration and optionally holding the graph

@@ -1,8 +1,6 @@
 using UnityEngine;
-using NodeCanvas;
 using NodeCanvas.Framework;
 using ParadoxNotion.Design;
-using Mimelin;
 
 /// <summary>
 /// Switches the player to a named animation and starts it, ending at once without waiting for the

@@ -1,8 +1,6 @@
 using UnityEngine;
-using NodeCanvas;
 using NodeCanvas.Framework;
 using ParadoxNotion.Design;
-using Mimelin;
 
 /// <summary>
 /// Queues an overlay animation for the given number of repeats, then starts playback and ends at

@@ -1,10 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using NodeCanvas;
 using NodeCanvas.Framework;
 using ParadoxNotion.Design;
-using Mimelin;
 using Holoville.HOTween;
 
 /// <summary>

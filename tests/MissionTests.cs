@@ -204,4 +204,70 @@ public class MissionTests : IDisposable
 		line.SendMessage("OnTriggerEnter", runner);
 		Assert.True(manager.IsMissionAndStepActive("Race", "Going"));
 	}
+
+	[Fact]
+	public void J38_CutsceneActionsPlaySoundAnimationsAndFadeThePlayer()
+	{
+		var hero = new GameObject("Hero");
+		hero.SetActive(false);
+		hero.AddComponent<Player>();
+		var panel = hero.AddComponent<UIPanel>();
+		var animation = hero.AddComponent<NGUIAnimationPlayer>();
+		foreach (var name in new[] { "wave", "blink" })
+			animation.AnimationSet.Animations.Add(new SpriteAnimationEntry { name = name, frames = { new AnimationPlayerFrame { tileName = name + "0", duration = 0.2f } } });
+		hero.SetActive(true);
+		var cutscene = new FSM("Cutscene");
+		cutscene.AddState("Act", new PlaySound { AudioId = "wind", Loop = true, LoopDuration = 0.5f },
+			new PlaySpriteAnimation { Player = animation, AnimationName = "wave" },
+			new PlaySpriteOverlayAnimation { Player = animation, AnimationName = "blink", times = 1 },
+			new SetPlayerAlpha { Alpha = 0.2f, Time = 1f, Wait = true });
+		cutscene.AddState("After");
+		cutscene.AddTransition("Act", null, "After");
+		var manager = Manager(cutscene);
+
+		manager.StartNewMission("Cutscene");
+		EngineHost.Step(0.1f);
+		Assert.Equal(new[] { "wind" }, GameObject.FindObjectsOfType<AudioObject>().Select(a => a.audioID));
+		Assert.Equal(new[] { "wave", "blink0" }, new[] { animation.CurrentAnimation, hero.GetComponent<UISprite>().spriteName });
+		for (int i = 0; i < 6; i++) EngineHost.Step(0.1f);
+		Assert.Empty(GameObject.FindObjectsOfType<AudioObject>());
+		Assert.Equal("wave0", hero.GetComponent<UISprite>().spriteName);
+		Assert.True(manager.IsMissionAndStepActive("Cutscene", "Act"));
+		StepUntil(() => manager.IsMissionAndStepActive("Cutscene", "After"));
+		Assert.Equal(0.2f, panel.alpha, 3);
+	}
+
+	[Fact]
+	public void J39_StepCriteriaShowChildrenOnlyInTheirSteps()
+	{
+		var quest = new FSM("Quest");
+		quest.AddState("Talk");
+		quest.AddState("Run");
+		quest.AddTransition("Talk", "talked", "Run");
+		var manager = Manager(quest);
+		var scene = new GameObject("Scene");
+		scene.SetActive(false);
+		scene.AddComponent<MissionCriteria>().MissionType = quest;
+		GameObject Criteria(string name, bool notStarted, params string[] steps)
+		{
+			var go = new GameObject(name);
+			go.transform.SetParent(scene.transform);
+			var criteria = go.AddComponent<MissionStepCriteria>();
+			criteria.Steps = steps;
+			criteria.ShowWhenMissionNotStarted = notStarted;
+			new GameObject(name + " sign").transform.SetParent(go.transform);
+			return go.transform.GetChild(0).gameObject;
+		}
+		var before = Criteria("Before", true);
+		var running = Criteria("Running", false, "Run", "Lost");
+		scene.SetActive(true);
+		EngineHost.Step(1 / 60f);
+		Assert.Contains(log, l => l.EndsWith("Stepname:Lost | FSM:Quest"));
+		Assert.Equal(new[] { true, false }, new[] { before.activeSelf, running.activeSelf });
+
+		manager.StartNewMission("Quest");
+		Assert.Equal(new[] { false, false }, new[] { before.activeSelf, running.activeSelf });
+		manager.SendMissionEvent("Quest", "talked", null);
+		Assert.Equal(new[] { false, true }, new[] { before.activeSelf, running.activeSelf });
+	}
 }
