@@ -15,6 +15,8 @@ namespace Example
 			string serverAddress = args.Length > 0 ? args[0] : "http://127.0.0.1:5080";
 			float seconds = args.Length > 1 ? float.Parse(args[1], CultureInfo.InvariantCulture) : 10f;
 			BootScene.Build(serverAddress);
+			// After sign-in the player goes racing: the racing scene loads a game from the server and runs it.
+			ServerConnectionManager.Instance.OnAuthenticated += () => RaceScene.Build().gameObject.AddComponent<RaceHost>();
 			var clock = Stopwatch.StartNew();
 			for (int frame = 1; frame <= seconds * 60; frame++)
 			{

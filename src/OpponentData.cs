@@ -15,4 +15,21 @@ public class OpponentData
     public float TotalTime;
     public long OpponentXp;
     public List<int> Items;
+
+    /// <summary>
+    /// An opponent as a game from the server lists it; a recording url that is a server path gets the server's address.
+    /// </summary>
+    public static OpponentData FromJson(JSONObject j, string serverAddress)
+    {
+        var opponent = new OpponentData {
+            GameId = j["GameId"].l,
+            UserUrl = j["UserUrl"].str,
+            RecordingUrl = j["RecordingUrl"].str,
+            TotalTime = j["TotalTime"].n,
+            OpponentXp = j["OpponentXp"].l
+        };
+        if (opponent.RecordingUrl.StartsWith("/"))
+            opponent.RecordingUrl = serverAddress + opponent.RecordingUrl;
+        return opponent;
+    }
 }
