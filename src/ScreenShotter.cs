@@ -20,7 +20,7 @@ public class ScreenShotter : MonoBehaviour {
 		
 		byte[] screenshotbytes = Screenshot.EncodeToPNG();
 
-		string url = "https://api-staging.example/api/private/development/saveathing";
+		string url = ConfigurationManager.GetString("screenshot.url", "https://api-staging.example/api/private/development/saveathing");
 		byte[] postdata = screenshotbytes;
 
 		Debug.LogError("Posting screenshot to url: " + url);

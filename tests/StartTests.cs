@@ -72,7 +72,7 @@ public class StartTests : IDisposable
 		connection.OnAuthenticated += () => authenticated = true;
 		connection.StartCoroutine(connection.CheckIfVersionIsValid());
 		StepUntil(() => loaded);
-		Assert.Equal(new JSONObject(File.ReadAllText(VersionFile))["configuration"].ToString(), ConfigurationManager.Instance.JSON.ToString());
+		Assert.Equal(new JSONObject(File.ReadAllText(VersionFile).Replace("{port}", new Uri(server.Urls.First()).Port.ToString()))["configuration"].ToString(), ConfigurationManager.Instance.JSON.ToString());
 
 		connection.StartCoroutine(connection.GetTokenFromIdentities(null));
 		StepUntil(() => authenticated);

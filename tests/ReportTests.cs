@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Microsoft.AspNetCore.Builder;
+using UnityEngine;
+using Xunit;
+
+public class ReportTests : IDisposable
+{
+	readonly List<string> log = new List<string>();
+	readonly string data = Path.Combine(Path.GetTempPath(), "report-tests-" + Guid.NewGuid().ToString("N"));
+	readonly WebApplication server;
+
+	public ReportTests()
+	{
+		EngineHost.Reset();
+		Application.logMessageReceived += OnLog;
+		var source = Server.StandIn.FindDataDir();
+		foreach (var file in Directory.GetFiles(source, "*.json", SearchOption.AllDirectories))
+		{
+			var copy = Path.Combine(data, Path.GetRelativePath(source, file));
+			Directory.CreateDirectory(Path.GetDirectoryName(copy));
+			File.Copy(file, copy);
+		}
+		server = Server.StandIn.Start(0, data);
+	}
+
+	public void Dispose()
+	{
+		Application.logMessageReceived -= OnLog;
+		server.StopAsync().Wait();
+		EngineHost.Reset();
+		Directory.Delete(data, true);
+	}
+
+	void OnLog(string text, string stackTrace, LogType type) { log.Add(text); }
+
+	static void StepUntil(Func<bool> done)
+	{
+		var clock = Stopwatch.StartNew();
+		while (!done() && clock.Elapsed.TotalSeconds < 10) { EngineHost.Step(1 / 60f); Thread.Sleep(1); }
+		Assert.True(done());
+	}
+
+	string[] Uploads() { var dir = Path.Combine(data, "uploads"); return Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0]; }
+
+	/// <summary>The boot object with the dialogs; the shake detector (if any) awakes before the server's configuration loads.</summary>
+	GameObject Boot(bool shakeToReport, bool withShaker)
+	{
+		var file = Path.Combine(data, "api/public/version", CurrentBundleVersion.version + ".json");
+		File.WriteAllText(file, File.ReadAllText(file).Replace("\"shakeToReport\": false", "\"shakeToReport\": " + (shakeToReport ? "true" : "false")));
+		var boot = new GameObject("Boot");
+		boot.SetActive(false);
+		boot.AddComponent<ConfigurationManager>();
+		boot.AddComponent<DialogManager>();
+		var connection = boot.AddComponent<ServerConnectionManager>();
+		connection.ServerAddress = server.Urls.First();
+		boot.SetActive(true);
+		var shaker = new GameObject("ShakeToReport");
+		shaker.SetActive(false);
+		if (withShaker) shaker.AddComponent<ShakeToReport>();
+		shaker.SetActive(true);
+		connection.StartCoroutine(connection.CheckIfVersionIsValid());
+		StepUntil(() => ConfigurationManager.Instance.JSON != null);
+		return shaker;
+	}
+
+	[Fact]
+	public void J46_ScreenshotReachesTheServerAsAPngOfTheScreensSize()
+	{
+		EngineHost.SetScreenSize(320, 200);
+		Boot(false, false);
+		var shotter = new GameObject("Shotter").AddComponent<ScreenShotter>();
+		shotter.StartCoroutine(shotter.TakeAndPostScreenshot());
+		StepUntil(() => log.Any(l => l.Contains("Response:")));
+		var png = new Texture2D(2, 2);
+		Assert.True(png.LoadImage(File.ReadAllBytes(Uploads().Single())));
+		Assert.Equal(new[] { 320, 200 }, new[] { png.width, png.height });
+	}
+
+	[Fact]
+	public void J47_TenQuickShakesSubmitOneReport()
+	{
+		Boot(true, true);
+		for (int i = 0; i < 10; i++)
+		{
+			EngineHost.SetAcceleration(new Vector3(0, 2, 0));
+			EngineHost.Step(1 / 60f);
+			EngineHost.SetAcceleration(new Vector3(0, -2, 0));
+			EngineHost.Step(1 / 60f);
+		}
+		EngineHost.SetAcceleration(Vector3.zero);
+		StepUntil(() => log.Contains("Issue report sent"));
+		Assert.Single(Uploads());
+	}
+
+	[Fact]
+	public void ShakeToReportOffDestroysItsObject()
+	{
+		var shaker = Boot(false, true);
+		EngineHost.Step(1 / 60f);
+		Assert.True(shaker == null);
+	}
+}
