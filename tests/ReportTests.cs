@@ -76,7 +76,7 @@ public class ReportTests : IDisposable
 		var shotter = new GameObject("Shotter").AddComponent<ScreenShotter>();
 		shotter.StartCoroutine(shotter.TakeAndPostScreenshot());
 		StepUntil(() => log.Any(l => l.Contains("Response:")));
-		var png = new Texture2D(2, 2);
+		var png = new Texture2D(2, 2, TextureFormat.RGB24, false);
 		Assert.True(png.LoadImage(File.ReadAllBytes(Uploads().Single())));
 		Assert.Equal(new[] { 320, 200 }, new[] { png.width, png.height });
 	}
