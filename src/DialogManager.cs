@@ -5,6 +5,7 @@ using UnityEngine;
 /// <summary>
 /// Shows the game's own dialogs.
 /// </summary>
+[RequireComponent(typeof(ScreenShotter))]
 public class DialogManager : ApplicationManager<DialogManager>
 {
 	/// <summary>
@@ -29,5 +30,20 @@ public class DialogManager : ApplicationManager<DialogManager>
 		UIScreen screen = Instantiate(TimeCoinDialog);
 		screen.GetComponentInChildren<UILabel>().text = "+" + coinReward + " coins\n+" + xpReward + " XP";
 		yield return screen.ShowAndWait(true);
+	}
+
+	/// <summary>
+	/// Sends an issue report: the ScreenShotter on this object posts a screenshot.
+	/// </summary>
+	public void SubmitIssue()
+	{
+		StartCoroutine(PostIssueReport());
+	}
+
+	IEnumerator PostIssueReport()
+	{
+		ScreenShotter shotter = GetComponent<ScreenShotter>();
+		yield return shotter.StartCoroutine(shotter.TakeAndPostScreenshot());
+		Debug.Log("Issue report sent");
 	}
 }
