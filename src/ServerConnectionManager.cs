@@ -16,6 +16,12 @@ public class ServerConnectionManager : ApplicationManager<ServerConnectionManage
 	public const string SignInPath = "/api/public/signin";
 	public const string CountersPath = "/api/counters";
 	public const string AchievementGroupsPath = "/api/achievements/groups";
+	public const string AchievementClaimPath = "/api/achievements/claim/";
+	public const string InvitationsPath = "/api/invitations";
+	public const string QuickmatchPath = "/api/challenges/quickmatch";
+	public const string QuickmatchJoinPath = QuickmatchPath + "/join";
+	public const string QuickmatchLeavePath = QuickmatchPath + "/leave";
+	public const string ItemSlotsPath = "/api/items/slots";
 
 	/// <summary>
 	/// Where the server is, e.g. "http://127.0.0.1:5080"; set by the scene.
