@@ -22,6 +22,8 @@ public class ServerConnectionManager : ApplicationManager<ServerConnectionManage
 	public const string QuickmatchJoinPath = QuickmatchPath + "/join";
 	public const string QuickmatchLeavePath = QuickmatchPath + "/leave";
 	public const string ItemSlotsPath = "/api/items/slots";
+	public const string MissionRewardPath = "/api/missions/reward";
+	public const string MissionSavePath = "/api/missions/save";
 
 	/// <summary>
 	/// Where the server is, e.g. "http://127.0.0.1:5080"; set by the scene.
