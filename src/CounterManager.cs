@@ -13,6 +13,9 @@ public class CounterManager : ApplicationManager<CounterManager>
 	public SyncState State { get; private set; }
 
 	private readonly Dictionary<string, int> counters = new Dictionary<string, int>();
+	/// <summary>Every counter by name.</summary>
+	public IEnumerable<KeyValuePair<string, int>> Counters { get { return counters; } }
+
 	private readonly List<KeyValuePair<Regex, Action<string>>> watchers = new List<KeyValuePair<Regex, Action<string>>>();
 
 	public void IncrementCounter(string name, int amount, bool notifyWatchers, bool syncNow)

@@ -7,4 +7,16 @@ public class GlobalStateManager : ApplicationManager<GlobalStateManager>
 	/// The signed-in user; null until signed in.
 	/// </summary>
 	public User User { get; set; }
+
+	/// <summary>
+	/// The player's progress through the world: Done is the sum of the counters named *_STARS.
+	/// </summary>
+	public WorldProgress GetWorldProgress()
+	{
+		var progress = new WorldProgress();
+		foreach (var counter in BaseManager<CounterManager>.Instance.Counters)
+			if (counter.Key.EndsWith("_STARS"))
+				progress.Done += counter.Value;
+		return progress;
+	}
 }

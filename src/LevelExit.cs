@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using YGS;
 
 /// <summary>
 /// Serializable so Unity can edit and save exits as fields.

@@ -12,4 +12,19 @@ public class WorldLocation
 	/// <summary>Ghosts spawned before the start.</summary>
 	public int InitialSpawnCount = 3;
 	public int SpawnsPerCycle = 1;
+
+	/// <summary>The locations inside this one, in map order (west to east).</summary>
+	public WorldLocation[] SubLocations = new WorldLocation[0];
+	/// <summary>World stars the player needs before this location can be unlocked.</summary>
+	public int RequiredStars;
+	/// <summary>Set once the player has unlocked this location.</summary>
+	public bool Unlocked;
+
+	/// <summary>Unlocked once unlocked; else Unlockable when the player's world stars reach RequiredStars; else Locked.</summary>
+	public LocationState GetState()
+	{
+		if (Unlocked)
+			return LocationState.Unlocked;
+		return BaseManager<GlobalStateManager>.Instance.GetWorldProgress().Done >= RequiredStars ? LocationState.Unlockable : LocationState.Locked;
+	}
 }

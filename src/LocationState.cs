@@ -1,0 +1,9 @@
+/// <summary>
+/// Whether the player can enter a location.
+/// </summary>
+public enum LocationState
+{
+	Locked,
+	Unlockable,
+	Unlocked,
+}
