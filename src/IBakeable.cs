@@ -1,8 +1,7 @@
 /// <summary>
-/// A scene object that prepares itself once in the editor (Bake) rather than at run time.
+/// A scene object that prepares its data ahead of play (the editor's Bake step).
 /// </summary>
 public interface IBakeable
 {
-	/// <summary>Bakes the object in the editor; returns null.</summary>
-	string Bake();
+    string Bake();
 }
