@@ -270,4 +270,24 @@ public class MissionTests : IDisposable
 		manager.SendMissionEvent("Quest", "talked", null);
 		Assert.Equal(new[] { false, true }, new[] { before.activeSelf, running.activeSelf });
 	}
+
+	[Fact]
+	public void MissionManagerIgnoresUnknownAndRepeatedStartsAndEventsBeforeTheStart()
+	{
+		var quest = new FSM("Quest");
+		quest.AddState("Talk");
+		quest.AddState("Run");
+		quest.AddTransition("Talk", "talked", "Run");
+		var manager = Manager(quest);
+
+		manager.StartNewMission("Heist");
+		manager.SendMissionEvent("Quest", "talked", null);
+		Assert.Contains("Unknown mission type: Heist", log);
+		Assert.False(manager.IsMissionStarted("Quest"));
+		manager.StartNewMission("Quest");
+		manager.SendMissionEvent("Quest", "talked", null);
+		manager.StartNewMission("Quest");
+		Assert.True(manager.IsMissionAndStepActive("Quest", "Run"));
+		Assert.Equal(1, manager.transform.childCount);
+	}
 }
