@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Mimelin.ReRunner;
 using Mimelin.ReRunners;
+using Mimelin.Rerunners.BeaconSystem;
 using ReRunners.Utils;
 using UnityEngine;
 using Xunit;
@@ -64,6 +65,52 @@ public class WorldTests : IDisposable
 	}
 
 	[Fact]
+	public void J40_BeaconStandsAtTheExitTowardTheNextUnlockableLocation()
+	{
+		var world = MakeWorld();
+		var prefab = new GameObject("Beacon");
+		prefab.SetActive(false);
+		prefab.AddComponent<GuideBeacon>();
+		EngineHost.MakePrefab(prefab);
+		var beacons = Make("Beacons", go => go.GetComponent<BeaconManager>().GuideBeaconPrefab = prefab.GetComponent<GuideBeacon>(), typeof(BeaconManager)).GetComponent<BeaconManager>();
+		var player = Make("Player", go => go.transform.position = new Vector3(0, 10, 0), typeof(Player));
+		CounterManager.Instance.IncrementCounter("A_STARS", 3, false, false);
+
+		LocationManager.Instance.LoadLocation(world[0].SubLocations[2], GameType.FreeRun);
+		var west = Make("West", go => go.transform.position = new Vector3(-100, 0, 0));
+		var door = Make("Door", go => go.transform.position = new Vector3(50, 20, 0), typeof(PlayerInteractable));
+		var ui = Make("InSceneUI", null);
+		Make("Scene C", go => {
+			var scene = go.GetComponent<MimelinSocialGameScene>();
+			scene.ExitLevelWest = west;
+			scene.InSceneUI = ui;
+			scene.Exits = new[] { new LevelExit { DestinationName = "Town", Interaction = door.GetComponent<PlayerInteractable>() } };
+		}, typeof(MimelinSocialGameScene), typeof(LoadAdditiveScenes));
+		Frame();
+		Frame();
+		var beacon = beacons.NextUnlockableLocationBeacon;
+		Assert.Equal(new Vector3(-100, 80, 0), beacon.transform.position);
+		Assert.Same(ui.transform, beacon.transform.parent);
+		player.transform.position = new Vector3(0, 30, 0);
+		Frame();
+		Assert.Equal(100f, beacon.transform.position.y);
+
+		world[0].SubLocations[1].Unlocked = true;
+		CounterManager.Instance.IncrementCounter("Town_STARS", 2, true, false);
+		Frame();
+		Assert.False(beacon.gameObject);
+		Assert.Equal(new Vector3(50, 20, 0), beacons.NextUnlockableLocationBeacon.transform.position);
+		Assert.Single(UnityEngine.Object.FindObjectsOfType<GuideBeacon>());
+
+		beacons.SetEnabled(false);
+		CounterManager.Instance.IncrementCounter("Town_STARS", 1, true, false);
+		Frame();
+		Assert.Empty(UnityEngine.Object.FindObjectsOfType<GuideBeacon>());
+		beacons.SetEnabled(true);
+		Assert.Equal("PointToUnlockableLocationBeacon", beacons.NextUnlockableLocationBeacon.name);
+	}
+
+	[Fact]
 	public void J40_EntranceBeaconShowsOnlyWhileTargetIsUnlockable()
 	{
 		var world = MakeWorld();
@@ -105,6 +152,32 @@ public class WorldTests : IDisposable
 		Assert.Equal("B", locations.Peek(1));
 		Assert.Equal("C", locations.Peek(2));
 		Assert.Null(locations.Peek(3));
+	}
+
+	[Fact]
+	public void J42_SpawnPointsBakeAndRegisterAfterLoadingWithoutCoinsInRankedRaces()
+	{
+		MakeWorld();
+		var spawner = Make("Spawner", null, typeof(PickablePoolSpawner), typeof(LoadAdditiveScenes)).GetComponent<PickablePoolSpawner>();
+		Func<PickablePoolSpawn.PickablePoolSpawnType, PickablePoolSpawn> spawn = type => Make("Spawn",
+			go => go.GetComponent<PickablePoolSpawn>().Type = type, typeof(BoxCollider), typeof(PickablePoolSpawn)).GetComponent<PickablePoolSpawn>();
+		var coin = spawn(PickablePoolSpawn.PickablePoolSpawnType.Coin);
+		var fruit = spawn(PickablePoolSpawn.PickablePoolSpawnType.Fruit);
+		Assert.Empty(spawner.Spawns);
+		Frame();
+		Assert.Equal(new[] { coin, fruit }, spawner.Spawns);
+
+		LocationManager.Instance.LoadLocation(LocationManager.Instance.LocationTree.Find("B"), GameType.RankedRace);
+		spawn(PickablePoolSpawn.PickablePoolSpawnType.Coin);
+		var rankedFruit = spawn(PickablePoolSpawn.PickablePoolSpawnType.Fruit);
+		Assert.Equal(new[] { coin, fruit, rankedFruit }, spawner.Spawns);
+
+		Assert.Null(((IBakeable)coin).Bake());
+		string key = coin.Key;
+		((IBakeable)coin).Bake();
+		Assert.Equal(new Component[] { coin.transform, coin }, coin.GetComponents<Component>());
+		Assert.NotEqual(key, coin.Key);
+		Assert.True(Guid.TryParse(coin.Key, out _));
 	}
 
 	[Fact]

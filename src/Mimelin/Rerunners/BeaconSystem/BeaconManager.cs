@@ -130,9 +130,7 @@ namespace Mimelin.Rerunners.BeaconSystem
         public void HideBeacons() {
             if (NextUnlockableLocationBeacon != null)
             {
-                // This destroys only the GuideBeacon component; its GameObject is not destroyed
-                // here.
-                Destroy(NextUnlockableLocationBeacon);
+                Destroy(NextUnlockableLocationBeacon.gameObject);
                 NextUnlockableLocationBeacon = null;
             }
         }
