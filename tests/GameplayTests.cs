@@ -1,3 +1,4 @@
+using Mimelin.ReRunner;
 using UnityEngine;
 using Xunit;
 
@@ -146,5 +147,113 @@ public class GameplayTests
 		EngineHost.Step(3f);
 		Assert.True(rocket == null);
 		Assert.Equal("rocket", receiver.Got.name);
+	}
+
+	/// <summary>The managers and a signed-in user, a player holding right, and a timed group of two coins.</summary>
+	static GameObject CoinScene(out User user, out GameObject player, out GameObject[] coins)
+	{
+		var dialog = new GameObject("TimeCoinDialog");
+		dialog.SetActive(false);
+		dialog.AddComponent<UIScreen>();
+		dialog.AddComponent<UILabel>();
+		EngineHost.MakePrefab(dialog);
+		Make("managers", g => g.GetComponent<DialogManager>().TimeCoinDialog = dialog.GetComponent<UIScreen>(),
+			typeof(GlobalStateManager), typeof(CounterManager), typeof(UIManager), typeof(DialogManager));
+		user = GlobalStateManager.Instance.User = new User();
+		player = Make("player", null, typeof(Player), typeof(CoinCollector), typeof(PlayerControls), typeof(BoxCollider));
+		PlayerControls.Instance.RightHeld = true;
+		var group = Make("group", g => { g.AddComponent<UISprite>(); typeof(CoinGroup).GetField("CoinSprite", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(g.AddComponent<CoinGroup>(), g.GetComponent<UISprite>()); });
+		coins = new GameObject[2];
+		for (int i = 0; i < 2; i++) coins[i] = Make("coin" + i, g => g.transform.SetParent(group.transform), typeof(GroupCoin));
+		EngineHost.Step(0.1f);
+		group.SendMessage("OnTriggerEnter", player.GetComponent<Collider>());
+		EngineHost.Step(0.1f);
+		return group;
+	}
+
+	[Fact]
+	public void J30_CatchingAllGroupCoinsInTimePaysOnce()
+	{
+		var group = CoinScene(out var user, out var player, out var coins);
+		int counted = 0;
+		CounterManager.Instance.RegisterCounterWatcher("runner\\.bluecoin\\.collected", n => counted++);
+		Assert.True(coins[0].activeSelf);
+		Assert.False(group.GetComponent<UISprite>().enabled);
+		foreach (var coin in coins) coin.SendMessage("OnTriggerEnter", player.GetComponent<Collider>());
+		EngineHost.Step(2f);
+		Assert.Equal(10, user.totalCoins);
+		Assert.Equal(10, user.Xp);
+		Assert.Equal(1, counted);
+		Assert.False(PlayerControls.Instance.RightHeld);
+		Assert.Equal("+10 coins\n+10 XP", UIManager.Instance.CurrentScreen.GetComponent<UILabel>().text);
+		Assert.DoesNotContain(Object.FindObjectsOfType<AudioObject>(), a => a.audioID == "BlueCoinCrowdGasp");
+	}
+
+	// ---- the rules and error paths the jobs rest on ----
+
+	[Fact]
+	public void CoinGroupTimeoutPlaysTheFailSoundAndPaysNothing()
+	{
+		var group = CoinScene(out var user, out var player, out var coins);
+		coins[0].SendMessage("OnTriggerEnter", player.GetComponent<Collider>());
+		EngineHost.Step(1f);
+		Assert.False(coins[1].activeSelf);
+		Assert.Contains(Object.FindObjectsOfType<AudioObject>(), a => a.audioID == "BlueCoinCrowdGasp");
+		Assert.Equal(0, user.totalCoins);
+		Assert.Null(UIManager.Instance.CurrentScreen);
+	}
+
+	[Fact]
+	public void TimeCoinRewardWithoutSignedInUserLogsAnErrorAndShowsNothing()
+	{
+		Make("managers", null, typeof(GlobalStateManager), typeof(UIManager), typeof(DialogManager));
+		string error = null;
+		Application.LogCallback log = (text, stack, type) => { if (type == LogType.Error) error = text; };
+		Application.logMessageReceived += log;
+		DialogManager.Instance.StartCoroutine(DialogManager.Instance.ShowTimeCoinUI(10, 10));
+		Application.logMessageReceived -= log;
+		Assert.Contains("signed-in user", error);
+		Assert.Null(UIManager.Instance.CurrentScreen);
+	}
+
+	[Fact]
+	public void SlowDownZonesDoNotStackAndTheSecondTakesOverOnExit()
+	{
+		var player = Make("player", null, typeof(RaycastCharacterController), typeof(BoxCollider));
+		var ctrl = player.GetComponent<RaycastCharacterController>();
+		var zones = new GameObject[2];
+		for (int i = 0; i < 2; i++)
+			zones[i] = Make("slow" + i, g => { var s = g.GetComponent<SlowDown>(); s.Strength = 5; s.AffectX = true; }, typeof(SlowDown));
+		ctrl.Velocity = new Vector2(10, 0);
+		foreach (var z in zones) z.SendMessage("OnTriggerEnter", player.GetComponent<Collider>());
+		EngineHost.Step(0.02f);
+		Assert.Equal(9f, ctrl.Velocity.x, 4);
+		zones[0].SendMessage("OnTriggerExit", player.GetComponent<Collider>());
+		Assert.Equal(0, ctrl.SlowDownCount);
+		EngineHost.Step(0.02f);
+		Assert.Equal(8.1f, ctrl.Velocity.x, 4);
+		Assert.Equal(1, ctrl.SlowDownCount);
+	}
+
+	[Fact]
+	public void AnimationOverlayRepeatsThenReturnsAndAOneShotEndsAutoPlay()
+	{
+		var go = Animated("anim", null, Anim("idle", "i1"), Anim("wave", "w1", "w2"), new SpriteAnimationEntry { name = "once", loop = false, frames = { new AnimationPlayerFrame { tileName = "o1" } } });
+		var player = go.GetComponent<NGUIAnimationPlayer>();
+		var events = new System.Collections.Generic.List<string>();
+		player.OnAnimationEvent += (a, e, skipped) => events.Add(a + "." + e);
+		player.SetAnimation("idle");
+		player.PlayOverlayAnimation("wave", 2);
+		player.Play(true, true);
+		Assert.Equal("w1", go.GetComponent<UISprite>().spriteName);
+		EngineHost.Step(0.3f);
+		Assert.Equal("w2", go.GetComponent<UISprite>().spriteName);
+		EngineHost.Step(0.1f);
+		Assert.Equal("i1", go.GetComponent<UISprite>().spriteName);
+		Assert.Equal(new[] { "wave.done", "wave.done" }, events);
+		player.SetAnimation("once");
+		EngineHost.Step(0.1f);
+		Assert.False(player.AutoPlay);
+		Assert.Equal("once.done", events[2]);
 	}
 }
