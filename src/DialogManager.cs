@@ -14,6 +14,11 @@ public class DialogManager : ApplicationManager<DialogManager>
 	public UIScreen TimeCoinDialog;
 
 	/// <summary>
+	/// Prefab of the in-app purchase store screen.
+	/// </summary>
+	public UIScreen IAPStoreDialog;
+
+	/// <summary>
 	/// Credits the coins and XP to the signed-in user, then shows the reward until the screen closes.
 	/// </summary>
 	public IEnumerator ShowTimeCoinUI(int coinReward, int xpReward)
@@ -29,6 +34,17 @@ public class DialogManager : ApplicationManager<DialogManager>
 		Debug.Log("Time coins: +" + coinReward + " coins, +" + xpReward + " XP");
 		UIScreen screen = Instantiate(TimeCoinDialog);
 		screen.GetComponentInChildren<UILabel>().text = "+" + coinReward + " coins\n+" + xpReward + " XP";
+		yield return screen.ShowAndWait(true);
+	}
+
+	/// <summary>
+	/// Opens the store screen on the tab (-2: the default one) and waits until it is closed. The store is a
+	/// billing service: nothing is bought here.
+	/// </summary>
+	public IEnumerator ShowIAPStore(string source, int tab)
+	{
+		Debug.Log("IAP store opened from " + source + ", tab " + tab);
+		UIScreen screen = Instantiate(IAPStoreDialog);
 		yield return screen.ShowAndWait(true);
 	}
 

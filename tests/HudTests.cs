@@ -54,7 +54,7 @@ public class HudTests : IDisposable
 		var boot = new GameObject("Boot");
 		boot.SetActive(false);
 		foreach (var t in new[] { typeof(ConfigurationManager), typeof(GlobalStateManager), typeof(CounterManager), typeof(UIManager), typeof(StoreManager),
-			typeof(InviteManager), typeof(ChallengeManager), typeof(StaticDataManager), typeof(AchievementManager) })
+			typeof(InviteManager), typeof(ChallengeManager), typeof(StaticDataManager), typeof(AchievementManager), typeof(UserManager) })
 			boot.AddComponent(t);
 		var connection = boot.AddComponent<ServerConnectionManager>();
 		connection.ServerAddress = server.Urls.First();
@@ -174,6 +174,233 @@ public class HudTests : IDisposable
 		Assert.True(orb.DisappearingAnimation.gameObject.activeSelf);
 		StepUntil(() => !orb.DisappearingAnimation.gameObject.activeSelf);
 		Assert.False(orb.FilledOrbSprite.enabled);
+	}
+
+	/// <summary>A HUD element of type T with its button collider (and info label).</summary>
+	static T HudElement<T>(GameObject hud, string name) where T : GameHUDButtonElement
+	{
+		var go = new GameObject(name);
+		go.SetActive(false);
+		go.transform.SetParent(hud.transform);
+		var e = go.AddComponent<T>();
+		e.ButtonCollider = Add<BoxCollider>(go, name + "Button");
+		if (e is GameHUDUserInfoButtonElement info) info.InfoLabel = Add<UILabel>(go, name + "Label");
+		go.SetActive(true);
+		return e;
+	}
+
+	static int Count<T>() where T : UnityEngine.Object { return UnityEngine.Object.FindObjectsOfType<T>().Length; }
+
+	[Fact]
+	public void J16_HudButtonsOpenTheirScreensOncePerClick()
+	{
+		new GameObject("UI").AddComponent<UIManager>();
+		var hud = new GameObject("HUD");
+		hud.AddComponent<GameHUD>();
+		var buddies = HudElement<GameHUDBuddiesElement>(hud, "Buddies");
+		var missions = HudElement<GameHUDDailyMissionElement>(hud, "Missions");
+		EngineHost.Step(1 / 60f);
+		buddies.EnableButton();
+		buddies.ButtonCollider.gameObject.SendMessage("OnClick");
+		EngineHost.Step(1 / 60f);
+		Assert.Equal(1, Count<FriendsListDialog>());
+		Assert.NotNull(UIManager.Instance.CurrentScreen.GetComponent<FriendsListDialog>());
+		UIManager.Instance.CurrentScreen.CloseUI();
+
+		missions.DisableButton();
+		missions.DisableButton();
+		missions.ButtonCollider.gameObject.SendMessage("OnClick");
+		Assert.False(missions.ButtonIsEnabled);
+		Assert.Equal(0, Count<DailyMissionDialog>());
+		missions.EnableButton();
+		missions.ButtonCollider.gameObject.SendMessage("OnClick");
+		EngineHost.Step(1 / 60f);
+		Assert.Equal(1, Count<DailyMissionDialog>());
+		Assert.Equal(0, Count<FriendsListDialog>());
+	}
+
+	[Fact]
+	public void J17_CoinsLabelFollowsTheUserAndClickOpensTheStore()
+	{
+		var managers = new GameObject("Managers");
+		managers.SetActive(false);
+		managers.AddComponent<UIManager>();
+		var user = managers.AddComponent<GlobalStateManager>().User = new User { totalCoins = 1000 };
+		var store = new GameObject("IAPStore");
+		store.SetActive(false);
+		store.AddComponent<UIScreen>();
+		EngineHost.MakePrefab(store);
+		managers.AddComponent<DialogManager>().IAPStoreDialog = store.GetComponent<UIScreen>();
+		managers.SetActive(true);
+		var coins = HudElement<GameHUDCoinsElement>(new GameObject("HUD"), "Coins");
+		EngineHost.Step(1 / 60f);
+		Assert.Equal("1000", coins.InfoLabel.text);
+		user.totalCoins = 1500;
+		Seconds(0.25f);
+		Assert.InRange(int.Parse(coins.InfoLabel.text), 1001, 1499);
+		Seconds(0.5f);
+		Assert.Equal("1500", coins.InfoLabel.text);
+
+		coins.ButtonCollider.gameObject.SendMessage("OnClick");
+		var screen = UIManager.Instance.CurrentScreen;
+		Assert.StartsWith("IAPStore", screen.name);
+		screen.CloseUI();
+		EngineHost.Step(1 / 60f);
+		Assert.True(screen == null);
+	}
+
+	[Fact]
+	public void J18_OpponentRowShowsProfileOrLocalPlayer()
+	{
+		Boot();
+		var go = new GameObject("Row");
+		go.SetActive(false);
+		var row = go.AddComponent<GameStartUIOpponentRow>();
+		var head = new GameObject("Head");
+		head.SetActive(false);
+		head.transform.SetParent(go.transform);
+		var anim = head.AddComponent<NGUIAnimationPlayer>();
+		anim.AnimationSet.Animations.Add(new SpriteAnimationEntry { name = "idle", frames = { new AnimationPlayerFrame { tileName = "idle" } } });
+		anim.CurrentAnimation = "idle";
+		head.SetActive(true);
+		row.HeadSprite = head.GetComponent<UISprite>();
+		row.NameLabel = Add<UILabel>(go, "Name");
+		row.LevelLabel = Add<UILabel>(go, "Level");
+		row.Background = Add<UISprite>(go, "Background");
+		row.DownloadingSprite = Add<UISprite>(go, "Downloading");
+		go.SetActive(true);
+
+		row.SetData(new OpponentData { UserUrl = "/api/public/users/7", OpponentXp = 350 });
+		StepUntil(() => row.NameLabel.text == "Zippy");
+		Assert.Equal(new object[] { 7L, "3", "head_fox_idle" }, new object[] { row.UserId, row.LevelLabel.text, row.HeadSprite.spriteName });
+
+		row.SetPlayerData();
+		Assert.Equal(new object[] { 1L, "Runner", "3", "head_head01_idle", false },
+			new object[] { row.UserId, row.NameLabel.text, row.LevelLabel.text, row.HeadSprite.spriteName, row.DownloadingSprite.enabled });
+	}
+
+	[Fact]
+	public void J20_MedalClaimClaimsThenFliesRewardsAndCloses()
+	{
+		Boot();
+		var hud = new GameObject("HUD");
+		hud.SetActive(false);
+		var gameHud = hud.AddComponent<GameHUD>();
+		gameHud.ExperienceElement = HudElement<GameHUDUserInfoButtonElement>(hud, "Xp");
+		gameHud.GemsElement = HudElement<GameHUDUserInfoButtonElement>(hud, "Gems");
+		hud.SetActive(true);
+		new GameObject("Particles").AddComponent<ParticleTweener>();
+		var go = new GameObject("Medal");
+		go.SetActive(false);
+		var screen = go.AddComponent<UIScreen>();
+		var d = go.AddComponent<MedalClaimedDialog>();
+		d.LeftWingSprite = Add<UISprite>(go, "LeftWing");
+		d.RightWingSprite = Add<UISprite>(go, "RightWing");
+		d.MedalSprite = Add<UISprite>(go, "Medal");
+		d.XPRewardLabel = Add<UILabel>(go, "XpReward");
+		d.GemRewardLabel = Add<UILabel>(go, "GemReward");
+		d.TitleLabel = Add<UILabel>(go, "Title");
+		d.ClaimButton = Add<UIWidget>(go, "Claim");
+		d.ClaimButton.gameObject.AddComponent<BoxCollider>();
+		d.ClaimButtonSprite = Add<UIWidget>(go, "ClaimSprite");
+		d.ClaimButtonSprite.gameObject.AddComponent<TweenColor>();
+		go.SetActive(true);
+		d.SetData("Racer", "medal_race", 100, 5, 2, new Achievement { AchievementId = "first.race" });
+		Assert.Equal(new[] { "Gold medal: Racer", "100", "5", "medal_race" }, new[] { d.TitleLabel.text, d.XPRewardLabel.text, d.GemRewardLabel.text, d.MedalSprite.spriteName });
+		screen.StartCoroutine(screen.ShowAndWait(true));
+		Seconds(1.6f);
+		Assert.Equal(1f, d.MedalSprite.alpha);
+
+		d.ClaimButton.gameObject.SendMessage("OnClick");
+		Assert.False(gameHud.ExperienceElement.AutoUpdate || gameHud.GemsElement.AutoUpdate);
+		Assert.False(d.ClaimButton.GetComponent<BoxCollider>().enabled);
+		StepUntil(() => GlobalStateManager.Instance.User.Xp == 100);
+		Seconds(0.2f);
+		Assert.Contains(UnityEngine.Object.FindObjectsOfType<UISprite>(), s => s.spriteName == "gem");
+		StepUntil(() => UIManager.Instance.CurrentScreen == null);
+		Assert.True(gameHud.ExperienceElement.AutoUpdate && gameHud.GemsElement.AutoUpdate);
+		Assert.Single(Directory.GetFiles(Path.Combine(data, "uploads"), "*api_achievements_claim_first.race"));
+	}
+
+	/// <summary>A quick challenge button as its prefab holds it.</summary>
+	static QuickChallengeButton QuickButton()
+	{
+		var go = new GameObject("Quick");
+		go.SetActive(false);
+		var b = go.AddComponent<QuickChallengeButton>();
+		b.Text = Add<UILabel>(go, "Text");
+		b.ButtonSprite = Add<UISprite>(go, "Sprite");
+		b.Tweener = go.AddComponent<TweenColor>();
+		b.CoinsLabel = Add<UILabel>(go, "Coins");
+		b.CoinsIcon = new GameObject("CoinsIcon");
+		b.BoltsIcon = new GameObject("BoltsIcon");
+		go.SetActive(true);
+		EngineHost.Step(1 / 60f);
+		return b;
+	}
+
+	[Fact]
+	public void J22_QuickChallengeRegistersUnregistersAndPolls()
+	{
+		Boot();
+		var b = QuickButton();
+		Assert.Equal(new object[] { "100", "Quick challenge", false, true, false },
+			new object[] { b.CoinsLabel.text, b.Text.text, b.CoinsIcon.activeSelf, b.BoltsIcon.activeSelf, b.Tweener.enabled });
+		b.gameObject.SendMessage("OnClick");
+		StepUntil(() => b.Text.text.StartsWith("Searching"));
+		Assert.True(b.Tweener.enabled && !b.BoltsIcon.activeSelf);
+		EngineHost.Step(1 / 60f);
+		b.gameObject.SendMessage("OnClick");
+		StepUntil(() => b.Text.text == "Quick challenge");
+		Assert.False(ChallengeManager.Instance.WaitingForQuickChallenge);
+		EngineHost.Step(1 / 60f);
+		b.gameObject.SendMessage("OnClick");
+		StepUntil(() => b.Text.text.StartsWith("Searching"));
+		File.WriteAllText(Path.Combine(data, "api/challenges/quickmatch.json"), "{ \"Waiting\": false }");
+		StepUntil(() => b.Text.text == "Quick challenge");
+		Assert.Equal(3, Directory.GetFiles(Path.Combine(data, "uploads"), "*api_challenges_quickmatch_*").Length);
+	}
+
+	[Fact]
+	public void J23_SlotButtonOpensThePurchaseDialogThenRefreshesSlots()
+	{
+		Boot();
+		var prefab = new GameObject("ItemSlotPurchaseDialog");
+		prefab.SetActive(false);
+		var dialog = prefab.AddComponent<ItemSlotPurchaseDialog>();
+		dialog.PriceLabel = Add<UILabel>(prefab, "Price");
+		dialog.CloseButton = Add<BoxCollider>(prefab, "Close");
+		EngineHost.MakePrefab(prefab);
+		EngineHost.AddResource("ItemSlotPurchaseDialog", dialog);
+		var go = new GameObject("StartRace");
+		go.SetActive(false);
+		var race = go.AddComponent<StartRaceDialog>();
+		race.SlotPurchaseButtons = new[] { 2, 3 }.Select(n => { var s = Add<SlotPurchaseButton>(go, "Slot" + n); s.slot = n; return s; }).ToArray();
+		go.SetActive(true);
+		StepUntil(() => race.AvailableItemSlots == 1);
+		Assert.True(race.SlotPurchaseButtons.All(s => s.gameObject.activeSelf));
+
+		race.SlotPurchaseButtons[0].gameObject.SendMessage("OnClick");
+		EngineHost.Step(1 / 60f);
+		var shown = UIManager.Instance.CurrentScreen.GetComponent<ItemSlotPurchaseDialog>();
+		Assert.Equal("40", shown.PriceLabel.text);
+		File.WriteAllText(Path.Combine(data, "api/items/slots.json"), "{ \"Available\": 2 }");
+		shown.CloseButton.gameObject.SendMessage("OnClick");
+		StepUntil(() => race.AvailableItemSlots == 2);
+		Assert.Equal(new[] { false, true }, race.SlotPurchaseButtons.Select(s => s.gameObject.activeSelf));
+	}
+
+	[Fact]
+	public void FailedQuickMatchRegistrationLeavesTheButtonAsItWas()
+	{
+		Boot(dir => File.Delete(Path.Combine(dir, "api/challenges/quickmatch/join.json")));
+		var b = QuickButton();
+		b.gameObject.SendMessage("OnClick");
+		StepUntil(() => Directory.Exists(Path.Combine(data, "uploads")));
+		Seconds(0.5f);
+		Assert.Equal("Quick challenge", b.Text.text);
+		Assert.False(ChallengeManager.Instance.WaitingForQuickChallenge);
+		Assert.True(b.BoltsIcon.activeSelf);
 	}
 
 	[Fact]

@@ -14,9 +14,21 @@ namespace Mimelin.ReRunner
 
 		public static GameHUD Instance { get; private set; }
 
+		public GameHUDUserInfoButtonElement ExperienceElement;
+		public GameHUDUserInfoButtonElement GemsElement;
+
 		void Awake()
 		{
 			Instance = this;
+		}
+
+		/// <summary>
+		/// Turns auto-update on or off on every user info element of the HUD.
+		/// </summary>
+		public void SetAutoUpdateOnAllElements(bool enabled)
+		{
+			foreach (var element in GetComponentsInChildren<GameHUDUserInfoButtonElement>(true))
+				element.AutoUpdate = enabled;
 		}
 
 		void OnDestroy()
