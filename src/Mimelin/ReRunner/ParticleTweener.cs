@@ -10,18 +10,13 @@ namespace Mimelin.ReRunner
 	public class ParticleTweener : BaseManager<ParticleTweener>
 	{
 		/// <summary>
-		/// Seconds between two particles' launches.
-		/// </summary>
-		public float Interval = 0.05f;
-
-		/// <summary>
-		/// Flies amount particles from one transform to the other, each over duration seconds, calling back at
-		/// each arrival with the seconds since the spawn.
+		/// Flies amount particles from one transform to the other, each over duration seconds, launched one after
+		/// the other within duration; calls back at each arrival with the seconds since the spawn.
 		/// </summary>
 		public void SpawnParticles(string type, int amount, Transform from, Transform to, float duration, Action<float, string> onArrival)
 		{
 			for (int i = 0; i < amount; i++)
-				StartCoroutine(Fly(type, i * Interval, from, to, duration, onArrival));
+				StartCoroutine(Fly(type, i * duration / amount, from, to, duration, onArrival));
 		}
 
 		private IEnumerator Fly(string type, float delay, Transform from, Transform to, float duration, Action<float, string> onArrival)
@@ -30,9 +25,10 @@ namespace Mimelin.ReRunner
 			var particle = new GameObject(type);
 			particle.AddComponent<UISprite>().spriteName = type;
 			particle.transform.SetParent(transform);
+			Vector3 start = from.position;
 			for (float t = 0f; t < duration; t += Time.deltaTime)
 			{
-				particle.transform.position = Vector3.Lerp(from.position, to.position, t / duration);
+				particle.transform.position = Vector3.Lerp(start, to.position, t / duration);
 				yield return null;
 			}
 			Destroy(particle);
