@@ -9,63 +9,24 @@ using Mimelin.ReRunner;
 using UnityEngine;
 using Xunit;
 
-public class ChatTests : IDisposable
+public class ChatTests : ServerTest
 {
-	readonly List<string> log = new List<string>();
-	readonly string data = Path.Combine(Path.GetTempPath(), "chat-tests-" + Guid.NewGuid().ToString("N"));
 	readonly ServerConnectionManager connection;
 	readonly ChatManager chat;
-	WebApplication server;
 
 	public ChatTests()
 	{
-		EngineHost.Reset();
-		Application.logMessageReceived += OnLog;
-		var source = Server.StandIn.FindDataDir();
-		foreach (var file in Directory.GetFiles(source, "*.json", SearchOption.AllDirectories))
-		{
-			var copy = Path.Combine(data, Path.GetRelativePath(source, file));
-			Directory.CreateDirectory(Path.GetDirectoryName(copy));
-			File.Copy(file, copy);
-		}
-		server = Server.StandIn.Start(0, data);
+		var url = StartServer();
 		var boot = new GameObject("Boot");
 		boot.SetActive(false);
 		boot.AddComponent<ConfigurationManager>();
 		boot.AddComponent<GlobalStateManager>();
 		boot.AddComponent<UIManager>();
 		connection = boot.AddComponent<ServerConnectionManager>();
-		connection.ServerAddress = server.Urls.First();
+		connection.ServerAddress = url;
 		chat = boot.AddComponent<ChatManager>();
 		boot.SetActive(true);
 		EngineHost.Step(1 / 60f);
-	}
-
-	public void Dispose()
-	{
-		Application.logMessageReceived -= OnLog;
-		server.StopAsync().Wait();
-		EngineHost.Reset();
-		Directory.Delete(data, true);
-	}
-
-	void OnLog(string text, string stackTrace, LogType type) { log.Add(text); }
-
-	static void StepUntil(Func<bool> done)
-	{
-		var clock = Stopwatch.StartNew();
-		while (!done() && clock.Elapsed.TotalSeconds < 10) { EngineHost.Step(1 / 60f); Thread.Sleep(1); }
-		Assert.True(done());
-	}
-
-	/// <summary>Loads the server's configuration (unless one is set), then signs in.</summary>
-	void SignIn()
-	{
-		if (ConfigurationManager.Instance.JSON == null)
-			connection.StartCoroutine(connection.CheckIfVersionIsValid());
-		StepUntil(() => ConfigurationManager.Instance.JSON != null);
-		connection.StartCoroutine(connection.GetTokenFromIdentities(null));
-		StepUntil(() => GlobalStateManager.Instance.User != null);
 	}
 
 	static T Child<T>(GameObject parent) where T : Component
@@ -87,7 +48,7 @@ public class ChatTests : IDisposable
 		dialog.OkButton = Child<BoxCollider>(prefab);
 		EngineHost.AddResource("DialogOkDialog", EngineHost.MakePrefab(prefab));
 
-		SignIn();
+		SignIn(connection);
 		StepUntil(() => chat.Connected);
 		Assert.Equal("1", chat.user);
 		var channels = new[] { "command:user.1#1", "command:global", "chat:global" };
@@ -108,7 +69,7 @@ public class ChatTests : IDisposable
 	public void J15_ChatDisabledConnectsNothing()
 	{
 		ConfigurationManager.Instance.JSON = new JSONObject("{\"chat.enabled\": false}");
-		SignIn();
+		SignIn(connection);
 		for (int i = 0; i < 30; i++) { EngineHost.Step(1 / 60f); Thread.Sleep(10); }
 		Assert.False(chat.Connected);
 		Assert.Null(chat.token);
@@ -117,7 +78,7 @@ public class ChatTests : IDisposable
 	[Fact]
 	public void J15_ChatReconnectsWhenTheServerClosesIt()
 	{
-		SignIn();
+		SignIn(connection);
 		StepUntil(() => chat.Connected);
 		var first = chat.client;
 		server.StopAsync().Wait();

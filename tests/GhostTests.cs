@@ -8,34 +8,16 @@ using Mimelin.ReRunner;
 using UnityEngine;
 using Xunit;
 
-public class GhostTests : IDisposable
+public class GhostTests : ServerTest
 {
-	readonly WebApplication server = Server.StandIn.Start(0, Server.StandIn.FindDataDir());
-
 	public GhostTests()
 	{
-		EngineHost.Reset();
 		var boot = new GameObject("Boot");
 		boot.SetActive(false);
 		boot.AddComponent<GlobalStateManager>();
-		boot.AddComponent<ServerConnectionManager>().ServerAddress = server.Urls.First();
+		boot.AddComponent<ServerConnectionManager>().ServerAddress = StartServer();
 		boot.SetActive(true);
 	}
-
-	public void Dispose()
-	{
-		server.StopAsync().Wait();
-		EngineHost.Reset();
-	}
-
-	static void StepUntil(Func<bool> done)
-	{
-		var clock = Stopwatch.StartNew();
-		while (!done() && clock.Elapsed.TotalSeconds < 10) { EngineHost.Step(1 / 60f); Thread.Sleep(1); }
-		Assert.True(done());
-	}
-
-	static void Step(float seconds) { for (int i = 0; i < seconds * 60; i++) EngineHost.Step(1 / 60f); }
 
 	static GhostPlayback[] Ghosts() { return UnityEngine.Object.FindObjectsOfType<GhostPlayback>().OrderBy(g => g.name).ToArray(); }
 
@@ -62,12 +44,12 @@ public class GhostTests : IDisposable
 		Assert.Equal(new[] { "GhostPlayback - Mo", "GhostPlayback - Zippy" }, ghosts.Select(g => g.name));
 		Assert.Equal(new[] { new Vector3(0, 1, 0), Vector3.zero }, ghosts.Select(g => g.transform.position));
 		Assert.Equal(new[] { 1, 0, 0 }, scene.currentGame.Opponents[0].Items);
-		Step(1);
+		Seconds(1);
 		Assert.Equal(new[] { new Vector3(0, 1, 0), Vector3.zero }, ghosts.Select(g => g.transform.position));
 		Assert.All(ghosts, g => Assert.Equal(0f, g.GetComponent<UIPanel>().alpha));
 
 		scene.GameStarted();
-		Step(1.01f);
+		Seconds(1.01f);
 		// Seeked 3 s (three spawn cycles of 1 s), then played 1 s: the frames at 4 s.
 		Assert.Equal(new[] { new Vector3(6, 3, 0), new Vector3(8, 0, 0) }, ghosts.Select(g => g.transform.position));
 		Assert.All(ghosts, g => Assert.Equal(1f, g.GetComponent<UIPanel>().alpha));
@@ -86,7 +68,7 @@ public class GhostTests : IDisposable
 		spawner.InitialGhostCount = 3;
 		spawner.gameObject.SetActive(true);
 		StepUntil(() => Ghosts().Count(g => g.CurrentPlaybackState == PlaybackState.Ready) == 3);
-		Step(0.1f);
+		Seconds(0.1f);
 		Assert.Equal(new[] { 0f, 1f, 2f }, Ghosts().Select(g => g.transform.position.y).OrderBy(y => y));
 	}
 
@@ -131,13 +113,13 @@ public class GhostTests : IDisposable
 		};
 		foreach (var bytes in bad)
 			spawner.StartCoroutine(spawner.SpawnGhost(new OpponentData { User = new UserInfo { UserId = -1 }, Recording = new TextAsset(bytes) }, 0, true));
-		Step(0.1f);
+		Seconds(0.1f);
 		Assert.Equal(bad.Length, spawner.Failures);
 
 		var social = spawner.gameObject.AddComponent<SocialSpawner>();
 		social.Recordings = new[] { Recording("1001") };
 		social.InitialGhostCount = 2;
-		Step(0.1f);
+		Seconds(0.1f);
 		Assert.Empty(social.alreadyShown);
 		Assert.Equal(bad.Length, Ghosts().Length);
 	}

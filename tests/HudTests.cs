@@ -9,29 +9,8 @@ using Mimelin.ReRunner;
 using UnityEngine;
 using Xunit;
 
-public class HudTests : IDisposable
+public class HudTests : ServerTest
 {
-	readonly string data = Path.Combine(Path.GetTempPath(), "hud-tests-" + Guid.NewGuid().ToString("N"));
-	WebApplication server;
-
-	public HudTests() { EngineHost.Reset(); }
-
-	public void Dispose()
-	{
-		if (server != null) server.StopAsync().Wait();
-		EngineHost.Reset();
-		if (Directory.Exists(data)) Directory.Delete(data, true);
-	}
-
-	static void StepUntil(Func<bool> done)
-	{
-		var clock = Stopwatch.StartNew();
-		while (!done() && clock.Elapsed.TotalSeconds < 10) { EngineHost.Step(1 / 60f); Thread.Sleep(1); }
-		Assert.True(done());
-	}
-
-	static void Seconds(float s) { for (int i = 0; i < s * 60; i++) EngineHost.Step(1 / 60f); }
-
 	static T Add<T>(GameObject parent, string name) where T : Component
 	{
 		var go = new GameObject(name);
@@ -42,30 +21,18 @@ public class HudTests : IDisposable
 	/// <summary>The application managers, signed in to a server stand-in on a copy of its data (edited first by the caller).</summary>
 	void Boot(Action<string> editData = null)
 	{
-		var source = Server.StandIn.FindDataDir();
-		foreach (var file in Directory.GetFiles(source, "*.json", SearchOption.AllDirectories))
-		{
-			var copy = Path.Combine(data, Path.GetRelativePath(source, file));
-			Directory.CreateDirectory(Path.GetDirectoryName(copy));
-			File.Copy(file, copy);
-		}
 		editData?.Invoke(data);
-		server = Server.StandIn.Start(0, data);
+		var url = StartServer();
 		var boot = new GameObject("Boot");
 		boot.SetActive(false);
 		foreach (var t in new[] { typeof(ConfigurationManager), typeof(GlobalStateManager), typeof(CounterManager), typeof(UIManager), typeof(StoreManager),
 			typeof(InviteManager), typeof(ChallengeManager), typeof(StaticDataManager), typeof(AchievementManager), typeof(UserManager) })
 			boot.AddComponent(t);
 		var connection = boot.AddComponent<ServerConnectionManager>();
-		connection.ServerAddress = server.Urls.First();
+		connection.ServerAddress = url;
 		boot.SetActive(true);
-		connection.StartCoroutine(connection.CheckIfVersionIsValid());
-		StepUntil(() => ConfigurationManager.Instance.JSON != null);
-		connection.StartCoroutine(connection.GetTokenFromIdentities(null));
-		StepUntil(() => GlobalStateManager.Instance.User != null);
+		SignIn(connection);
 	}
-
-	static string VersionFile(string dataDir) { return Path.Combine(dataDir, "api/public/version", CurrentBundleVersion.version + ".json"); }
 
 	/// <summary>An InviteFriendsDialog with three milestones, opened as a screen.</summary>
 	static InviteFriendsDialog InviteDialog()
@@ -319,7 +286,7 @@ public class HudTests : IDisposable
 		Assert.Contains(UnityEngine.Object.FindObjectsOfType<UISprite>(), s => s.spriteName == "gem");
 		StepUntil(() => UIManager.Instance.CurrentScreen == null);
 		Assert.True(gameHud.ExperienceElement.AutoUpdate && gameHud.GemsElement.AutoUpdate);
-		Assert.Single(Directory.GetFiles(Path.Combine(data, "uploads"), "*api_achievements_claim_first.race"));
+		Assert.Single(Uploads("*api_achievements_claim_first.race"));
 	}
 
 	/// <summary>A quick challenge button as its prefab holds it.</summary>
@@ -358,7 +325,7 @@ public class HudTests : IDisposable
 		StepUntil(() => b.Text.text.StartsWith("Searching"));
 		File.WriteAllText(Path.Combine(data, "api/challenges/quickmatch.json"), "{ \"Waiting\": false }");
 		StepUntil(() => b.Text.text == "Quick challenge");
-		Assert.Equal(3, Directory.GetFiles(Path.Combine(data, "uploads"), "*api_challenges_quickmatch_*").Length);
+		Assert.Equal(3, Uploads("*api_challenges_quickmatch_*").Length);
 	}
 
 	[Fact]
@@ -406,7 +373,7 @@ public class HudTests : IDisposable
 	[Fact]
 	public void MissingOfferingHidesItsLabel()
 	{
-		Boot(dir => File.WriteAllText(VersionFile(dir), File.ReadAllText(VersionFile(dir)).Replace("user.invited.gift", "gone")));
+		Boot(dir => File.WriteAllText(VersionFile, File.ReadAllText(VersionFile).Replace("user.invited.gift", "gone")));
 		var d = InviteDialog();
 		StepUntil(() => d.InviteFriendsDescLabel.text != "");
 		Assert.False(d.InviteAcceptGemsLabel.gameObject.activeSelf);

@@ -13,49 +13,15 @@ using NodeCanvas.StateMachines;
 using UnityEngine;
 using Xunit;
 
-public class MissionTests : IDisposable
+public class MissionTests : ServerTest
 {
-	readonly List<string> log = new List<string>();
-	readonly string data = Path.Combine(Path.GetTempPath(), "mission-tests-" + Guid.NewGuid().ToString("N"));
-	WebApplication server;
-
-	public MissionTests()
-	{
-		EngineHost.Reset();
-		Application.logMessageReceived += OnLog;
-	}
-
-	public void Dispose()
-	{
-		Application.logMessageReceived -= OnLog;
-		if (server != null) server.StopAsync().Wait();
-		EngineHost.Reset();
-		if (Directory.Exists(data)) Directory.Delete(data, true);
-	}
-
 	/// <summary>Starts the server stand-in on a copy of its data, then signs in as the boot scene does.</summary>
 	void SignIn(GameObject managers)
 	{
-		var source = Server.StandIn.FindDataDir();
-		foreach (var file in Directory.GetFiles(source, "*.json", SearchOption.AllDirectories))
-		{
-			var copy = Path.Combine(data, Path.GetRelativePath(source, file));
-			Directory.CreateDirectory(Path.GetDirectoryName(copy));
-			File.Copy(file, copy);
-		}
-		server = Server.StandIn.Start(0, data);
 		managers.AddComponent<GlobalStateManager>();
 		var connection = managers.AddComponent<ServerConnectionManager>();
-		connection.ServerAddress = server.Urls.First();
-		connection.StartCoroutine(connection.GetTokenFromIdentities(null));
-		StepUntil(() => GlobalStateManager.Instance.User != null);
-	}
-
-	static void StepUntil(Func<bool> done)
-	{
-		var clock = Stopwatch.StartNew();
-		while (!done() && clock.Elapsed.TotalSeconds < 10) { EngineHost.Step(1 / 60f); Thread.Sleep(1); }
-		Assert.True(done());
+		connection.ServerAddress = StartServer();
+		SignIn(connection);
 	}
 
 	/// <summary>Sets a serialized field as the scene file would.</summary>
@@ -73,8 +39,6 @@ public class MissionTests : IDisposable
 		EngineHost.MakePrefab(go);
 		return screen;
 	}
-
-	void OnLog(string text, string stackTrace, LogType type) { log.Add(text); }
 
 	/// <summary>A mission manager whose scene lists the given mission types.</summary>
 	static MissionManager Manager(params FSM[] missionTypes)
@@ -153,7 +117,7 @@ public class MissionTests : IDisposable
 		StepUntil(() => manager.IsMissionAndStepActive("Delivery", "Rewarded"));
 		Assert.Equal(1250, GlobalStateManager.Instance.User.totalCoins);
 		StepUntil(() => log.Contains("Mission Delivery saved"));
-		var saved = Directory.GetFiles(Path.Combine(data, "uploads"), "*api_missions_save").Single();
+		var saved = Uploads("*api_missions_save").Single();
 		Assert.Equal("{\"mission\":\"Delivery\",\"step\":\"Delivered\"}", File.ReadAllText(saved));
 	}
 

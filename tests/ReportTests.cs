@@ -8,50 +8,14 @@ using Microsoft.AspNetCore.Builder;
 using UnityEngine;
 using Xunit;
 
-public class ReportTests : IDisposable
+public class ReportTests : ServerTest
 {
-	readonly List<string> log = new List<string>();
-	readonly string data = Path.Combine(Path.GetTempPath(), "report-tests-" + Guid.NewGuid().ToString("N"));
-	readonly WebApplication server;
-
-	public ReportTests()
-	{
-		EngineHost.Reset();
-		Application.logMessageReceived += OnLog;
-		var source = Server.StandIn.FindDataDir();
-		foreach (var file in Directory.GetFiles(source, "*.json", SearchOption.AllDirectories))
-		{
-			var copy = Path.Combine(data, Path.GetRelativePath(source, file));
-			Directory.CreateDirectory(Path.GetDirectoryName(copy));
-			File.Copy(file, copy);
-		}
-		server = Server.StandIn.Start(0, data);
-	}
-
-	public void Dispose()
-	{
-		Application.logMessageReceived -= OnLog;
-		server.StopAsync().Wait();
-		EngineHost.Reset();
-		Directory.Delete(data, true);
-	}
-
-	void OnLog(string text, string stackTrace, LogType type) { log.Add(text); }
-
-	static void StepUntil(Func<bool> done)
-	{
-		var clock = Stopwatch.StartNew();
-		while (!done() && clock.Elapsed.TotalSeconds < 10) { EngineHost.Step(1 / 60f); Thread.Sleep(1); }
-		Assert.True(done());
-	}
-
-	string[] Uploads() { var dir = Path.Combine(data, "uploads"); return Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0]; }
+	public ReportTests() { StartServer(); }
 
 	/// <summary>The boot object with the dialogs; the shake detector (if any) awakes before the server's configuration loads.</summary>
 	GameObject Boot(bool shakeToReport, bool withShaker)
 	{
-		var file = Path.Combine(data, "api/public/version", CurrentBundleVersion.version + ".json");
-		File.WriteAllText(file, File.ReadAllText(file).Replace("\"shakeToReport\": false", "\"shakeToReport\": " + (shakeToReport ? "true" : "false")));
+		File.WriteAllText(VersionFile, File.ReadAllText(VersionFile).Replace("\"shakeToReport\": false", "\"shakeToReport\": " + (shakeToReport ? "true" : "false")));
 		var boot = new GameObject("Boot");
 		boot.SetActive(false);
 		boot.AddComponent<ConfigurationManager>();

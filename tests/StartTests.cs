@@ -11,46 +11,8 @@ using Mimelin.ReRunners;
 using UnityEngine;
 using Xunit;
 
-public class StartTests : IDisposable
+public class StartTests : ServerTest
 {
-	readonly List<string> log = new List<string>();
-	readonly string data = Path.Combine(Path.GetTempPath(), "start-tests-" + Guid.NewGuid().ToString("N"));
-	WebApplication server;
-
-	public StartTests()
-	{
-		EngineHost.Reset();
-		Application.logMessageReceived += OnLog;
-		var source = Server.StandIn.FindDataDir();
-		foreach (var file in Directory.GetFiles(source, "*.json", SearchOption.AllDirectories))
-		{
-			var copy = Path.Combine(data, Path.GetRelativePath(source, file));
-			Directory.CreateDirectory(Path.GetDirectoryName(copy));
-			File.Copy(file, copy);
-		}
-	}
-
-	public void Dispose()
-	{
-		Application.logMessageReceived -= OnLog;
-		if (server != null) server.StopAsync().Wait();
-		EngineHost.Reset();
-		Directory.Delete(data, true);
-	}
-
-	void OnLog(string text, string stackTrace, LogType type) { log.Add(text); }
-
-	string StartServer() { server = Server.StandIn.Start(0, data); return server.Urls.First(); }
-
-	string VersionFile { get { return Path.Combine(data, "api/public/version", CurrentBundleVersion.version + ".json"); } }
-
-	static void StepUntil(Func<bool> done)
-	{
-		var clock = Stopwatch.StartNew();
-		while (!done() && clock.Elapsed.TotalSeconds < 10) { EngineHost.Step(1 / 60f); Thread.Sleep(1); }
-		Assert.True(done());
-	}
-
 	static ServerConnectionManager Boot(string url)
 	{
 		var boot = new GameObject("Boot");
@@ -117,7 +79,7 @@ public class StartTests : IDisposable
 		StepUntil(() => UIManager.Instance.CurrentScreen != null);
 		Assert.Equal(CounterManager.SyncState.Synced, CounterManager.Instance.State);
 		Assert.NotNull(AchievementManager.Instance.Groups);
-		Assert.Single(Directory.GetFiles(Path.Combine(data, "uploads"), "*api_counters"));
+		Assert.Single(Uploads("*api_counters"));
 		var screen = UIManager.Instance.CurrentScreen;
 		var label = screen.GetComponent<UIKEndOfMatchResult>().ScoreLabel;
 		StepUntil(() => !string.IsNullOrEmpty(label.text) && label.text != tester.startScore.ToString());
