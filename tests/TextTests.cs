@@ -47,15 +47,14 @@ public class TextTests
 	}
 
 	[Fact]
-	public void LanguageSourceMatchesRegionsAndReadsQuotedTexts()
+	public void SetLanguageMatchesARegionalLanguageAndQuotedTexts()
 	{
-		Source("I2Languages", "Key,English (United States),Français\r\nUI/YES,\"Yes, \"\"sure\"\"\",Oui\r\n");
-		Assert.True(LocalizationManager.HasLanguage("FRANÇAIS", false, true));
-		Assert.False(LocalizationManager.HasLanguage("English", false, true));
-		Assert.True(LocalizationManager.HasLanguage("English", true, true));
-
-		LocalizationManager.CurrentLanguage = "Français";
-		LocalizationManager.CurrentLanguage = "English";
+		Source("I2Languages", "Key,Français,English (United States)\r\nUI/YES,Oui,\"Yes, \"\"sure\"\"\"\r\n");
+		var go = new GameObject("language button");
+		go.SetActive(false);
+		go.AddComponent<SetLanguage>()._Language = "English";
+		go.SetActive(true);
+		go.SendMessage("OnClick");
 		Assert.Equal("English (United States)", LocalizationManager.CurrentLanguage);
 		Assert.Equal("Yes, \"sure\"", ScriptLocalization.UI.YES);
 	}
