@@ -1,8 +1,7 @@
 /// <summary>
-/// A player level and the XP it starts at.
+/// A player level.
 /// </summary>
 public class LevelInfo
 {
 	public int Level;
-	public long Xp;
 }

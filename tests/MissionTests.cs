@@ -1,14 +1,9 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
-using Microsoft.AspNetCore.Builder;
 using Mimelin.ReRunner;
 using Mimelin.ReRunners;
-using NodeCanvas.Framework;
 using NodeCanvas.StateMachines;
 using UnityEngine;
 using Xunit;

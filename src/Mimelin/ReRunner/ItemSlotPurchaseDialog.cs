@@ -11,12 +11,10 @@ namespace Mimelin.ReRunner
 		public UILabel PriceLabel;
 		public Collider CloseButton;
 
-		private StartRaceDialog raceDialog;
 		private string offeringId;
 
 		public void Bind(StartRaceDialog dialog, string offeringId)
 		{
-			raceDialog = dialog;
 			this.offeringId = offeringId;
 		}
 

@@ -13,10 +13,10 @@ namespace Mimelin.ReRunner
 		public LevelInfo GetCurrentLevel(long xp)
 		{
 			int[] thresholds = ConfigurationManager.GetIntArray("levels.xp", new int[] { 0 });
-			var level = new LevelInfo { Level = 1, Xp = thresholds[0] };
-			for (int i = 1; i < thresholds.Length && thresholds[i] <= xp; i++)
-				level = new LevelInfo { Level = i + 1, Xp = thresholds[i] };
-			return level;
+			int level = 1;
+			while (level < thresholds.Length && thresholds[level] <= xp)
+				level++;
+			return new LevelInfo { Level = level };
 		}
 	}
 }
