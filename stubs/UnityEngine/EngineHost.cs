@@ -21,11 +21,12 @@ namespace UnityEngine
 		/// <summary>Raised at the start of Reset, so kits can clear their static caches.</summary>
 		public static event Action Resetting;
 
-		/// <summary>Destroys every object and resets time, input, screen and resources.</summary>
+		/// <summary>Destroys every object (the scene's first, then those kept across scene loads) and resets
+		/// time, input, screen and resources.</summary>
 		public static void Reset()
 		{
 			Resetting?.Invoke();
-			foreach (var g in objects.ToArray())
+			foreach (var g in objects.OrderBy(g => g.keptOnLoad).ToArray())
 				if (g.transform.parent == null) DestroyNow(g);
 			objects.Clear(); behaviours.Clear(); coroutines.Clear(); toDestroy.Clear(); resources.Clear();
 			Time.Reset(); Input.Reset(); Screen.Reset(); Physics.gravity = new Vector3(0, -9.81f, 0); Random.InitState(0);

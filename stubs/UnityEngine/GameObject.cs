@@ -9,7 +9,7 @@ namespace UnityEngine
 	public sealed class GameObject : Object
 	{
 		internal readonly List<Component> components = new List<Component>();
-		internal bool isPrefab;
+		internal bool isPrefab, keptOnLoad;
 		bool active = true;
 
 		public GameObject() : this("New Game Object") { }

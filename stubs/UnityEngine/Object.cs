@@ -32,7 +32,11 @@ namespace UnityEngine
 		public static void Destroy(Object obj) { Destroy(obj, 0f); }
 		public static void Destroy(Object obj, float t) { if (obj) EngineHost.QueueDestroy(obj); }
 		public static void DestroyImmediate(Object obj) { if (obj) EngineHost.DestroyNow(obj); }
-		public static void DontDestroyOnLoad(Object target) { }
+		public static void DontDestroyOnLoad(Object target)
+		{
+			var g = target as GameObject ?? (target as Component)?.gameObject;
+			if (g != null) g.transform.root.gameObject.keptOnLoad = true;
+		}
 
 		public static T Instantiate<T>(T original) where T : Object { return (T)EngineHost.Clone(original, null); }
 		public static T Instantiate<T>(T original, Transform parent) where T : Object { return (T)EngineHost.Clone(original, parent); }
