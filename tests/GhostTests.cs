@@ -1,9 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
-using Microsoft.AspNetCore.Builder;
 using Mimelin.ReRunner;
 using UnityEngine;
 using Xunit;

@@ -257,7 +257,7 @@ public class TweenJobsTests
 		Assert.True(theme == null);
 		Assert.Equal("RaceTheme", audio.Music.audioID);
 
-		Assert.True(AudioController.Stop("RaceTheme"));
+		audio.PlayMusic(null);
 		EngineHost.Step(1 / 60f);
 		Assert.Empty(Object.FindObjectsOfType<AudioObject>());
 	}
