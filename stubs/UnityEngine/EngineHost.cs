@@ -284,11 +284,12 @@ namespace UnityEngine
 		{
 			for (var t = from.GetType(); t != null && t != typeof(object); t = t.BaseType)
 				foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-					if (!f.IsNotSerialized && !f.IsInitOnly) f.SetValue(to, CopyValue(f.GetValue(from), map));
+					if (!f.IsNotSerialized && !f.IsInitOnly && !typeof(Delegate).IsAssignableFrom(f.FieldType)) f.SetValue(to, CopyValue(f.GetValue(from), map));
 		}
 
 		/// <summary>Copies a field value as the engine's serialization would: references into the cloned
-		/// hierarchy point at the copies, lists, arrays and serializable classes are copied.</summary>
+		/// hierarchy point at the copies, lists, arrays and serializable classes are copied. Delegates
+		/// (event subscribers) are not serialized, so CopyFields leaves the copy's own.</summary>
 		static object CopyValue(object value, Dictionary<object, object> map)
 		{
 			if (value == null || value is string || value is Delegate || value.GetType().IsValueType) return value;

@@ -91,7 +91,8 @@ namespace UnityEngine
 
 	public struct LayerMask
 	{
-		static readonly string[] names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
+		// The engine's built-in layers, then the game's own (its project settings).
+		static readonly string[] names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI", "", "", "Ghost" };
 		public static int NameToLayer(string layerName) { return Array.IndexOf(names, layerName); }
 	}
 
