@@ -1,5 +1,5 @@
 // Stand-in for BestHTTP's HTTPMethods: the request methods.
 namespace BestHTTP
 {
-	public enum HTTPMethods { Get, Head, Post, Put, Delete, Patch }
+	public enum HTTPMethods { Get, Post }
 }

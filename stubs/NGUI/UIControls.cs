@@ -41,9 +41,6 @@ public class UIPopupList : MonoBehaviour
 
 public class UIProgressBar : MonoBehaviour
 {
-	/// <summary>The bar whose onChange is running.</summary>
-	public static UIProgressBar current;
-
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 
 	float mValue = 1f;
@@ -57,10 +54,7 @@ public class UIProgressBar : MonoBehaviour
 			float v = Mathf.Clamp01(value);
 			if (v == mValue) return;
 			mValue = v;
-			UIProgressBar prev = current;
-			current = this;
 			EventDelegate.Execute(onChange);
-			current = prev;
 		}
 	}
 }

@@ -123,7 +123,7 @@ namespace UnityEngine
 			foreach (var mb in g.components.OfType<MonoBehaviour>().ToArray())
 			{
 				if (mb.awoken && mb.enabled) Call(mb, "OnDisable");
-				StopCoroutines(mb, null);
+				StopCoroutines(mb);
 			}
 			foreach (Transform child in g.transform) if (child.gameObject.activeSelf) Deactivate(child.gameObject);
 		}
@@ -145,7 +145,7 @@ namespace UnityEngine
 				if (c is MonoBehaviour mb)
 				{
 					if (mb.awoken && mb.isActiveAndEnabled) Call(mb, "OnDisable");
-					StopCoroutines(mb, null);
+					StopCoroutines(mb);
 					if (mb.awoken) Call(mb, "OnDestroy");
 					behaviours.Remove(mb);
 				}
@@ -162,7 +162,7 @@ namespace UnityEngine
 			{
 				if (c is MonoBehaviour mb)
 				{
-					StopCoroutines(mb, null);
+					StopCoroutines(mb);
 					if (mb.awoken) Call(mb, "OnDestroy");
 					behaviours.Remove(mb);
 				}
@@ -189,10 +189,10 @@ namespace UnityEngine
 			return co;
 		}
 
-		internal static void StopCoroutines(MonoBehaviour owner, IEnumerator routine)
+		internal static void StopCoroutines(MonoBehaviour owner)
 		{
 			foreach (var co in coroutines)
-				if (co.owner == (object)owner && (routine == null || co.stack.Contains(routine))) co.done = true;
+				if (co.owner == (object)owner) co.done = true;
 		}
 
 		static void ResumeCoroutines(bool endOfFrame)
@@ -232,11 +232,11 @@ namespace UnityEngine
 
 		// ---- cloning ----
 
-		internal static Object Clone(Object original, Transform parent)
+		internal static Object Clone(Object original)
 		{
 			if (original is Component comp)
 			{
-				var copy = (GameObject)Clone(comp.gameObject, parent);
+				var copy = (GameObject)Clone(comp.gameObject);
 				int index = comp.gameObject.components.IndexOf(comp);
 				return copy.components[index];
 			}
@@ -244,7 +244,6 @@ namespace UnityEngine
 			var map = new Dictionary<object, object>();
 			var root = CloneTree(source, map);
 			root.name = source.name + "(Clone)";
-			root.transform.SetParent(parent, false);
 			foreach (var pair in new List<KeyValuePair<object, object>>(map))
 				if (pair.Key is Component c && !(c is Transform)) CopyFields(c, pair.Value, map);
 			root.SetActive(source.activeSelf);

@@ -26,16 +26,13 @@ namespace UnityEngine
 		public override bool Equals(object other) { return other is Object o ? this == o : (other == null && IsNull(this)); }
 		public override int GetHashCode() { return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this); }
 		internal Object Copy() { var copy = (Object)MemberwiseClone(); copy.name = name; return copy; }
-		public int GetInstanceID() { return GetHashCode(); }
 		public override string ToString() { return name + " (" + GetType().Name + ")"; }
 
-		public static void Destroy(Object obj) { Destroy(obj, 0f); }
-		public static void Destroy(Object obj, float t) { if (obj) EngineHost.QueueDestroy(obj); }
+		public static void Destroy(Object obj) { if (obj) EngineHost.QueueDestroy(obj); }
 		public static void DestroyImmediate(Object obj) { if (obj) EngineHost.DestroyNow(obj); }
 		public static void DontDestroyOnLoad(Object target) { }
 
-		public static T Instantiate<T>(T original) where T : Object { return (T)EngineHost.Clone(original, null); }
-		public static T Instantiate<T>(T original, Transform parent) where T : Object { return (T)EngineHost.Clone(original, parent); }
+		public static T Instantiate<T>(T original) where T : Object { return (T)EngineHost.Clone(original); }
 
 		public static Object[] FindObjectsOfType(Type type)
 		{
@@ -56,7 +53,6 @@ namespace UnityEngine
 		public override string name { get { return go.name; } set { go.name = value; } }
 
 		public T GetComponent<T>() { return go.GetComponent<T>(); }
-		public Component GetComponent(Type type) { return go.GetComponent(type); }
 		public T[] GetComponents<T>() { return go.GetComponents<T>(); }
 		public T GetComponentInChildren<T>() { return go.GetComponentInChildren<T>(); }
 		public T[] GetComponentsInChildren<T>(bool includeInactive = false) { return go.GetComponentsInChildren<T>(includeInactive); }
@@ -93,15 +89,6 @@ namespace UnityEngine
 
 		public Coroutine StartCoroutine(IEnumerator routine) { return EngineHost.StartCoroutine(this, routine); }
 		public void StopCoroutine(Coroutine routine) { if (routine != null) routine.done = true; }
-		public void StopCoroutine(IEnumerator routine) { EngineHost.StopCoroutines(this, routine); }
-		public void StopAllCoroutines() { EngineHost.StopCoroutines(this, null); }
-		public void Invoke(string methodName, float time) { StartCoroutine(InvokeLater(methodName, time)); }
-		IEnumerator InvokeLater(string methodName, float time)
-		{
-			yield return new WaitForSeconds(time);
-			EngineHost.Call(this, methodName);
-		}
-		public static void print(object message) { Debug.Log(message); }
 	}
 
 	/// <summary>A running coroutine: a stack of nested enumerators and the wait it is on.</summary>

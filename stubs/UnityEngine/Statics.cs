@@ -16,9 +16,7 @@ namespace UnityEngine
 			Application.Raise(text, type);
 		}
 		public static void Log(object message) { Write(LogType.Log, message); }
-		public static void Log(object message, Object context) { Write(LogType.Log, message); }
 		public static void LogWarning(object message) { Write(LogType.Warning, message); }
-		public static void LogWarning(object message, Object context) { Write(LogType.Warning, message); }
 		public static void LogError(object message) { Write(LogType.Error, message); }
 		public static void LogError(object message, Object context) { Write(LogType.Error, message); }
 		public static void LogException(Exception exception) { Write(LogType.Exception, exception); }
@@ -38,7 +36,6 @@ namespace UnityEngine
 		public static float unscaledDeltaTime { get; private set; }
 		public static float fixedDeltaTime { get { return 0.02f; } }
 		public static float time { get; private set; }
-		public static float unscaledTime { get { return time; } }
 		public static float timeSinceLevelLoad { get { return time; } }
 		public static float fixedTime { get; internal set; }
 		public static int frameCount { get; private set; }
@@ -47,7 +44,7 @@ namespace UnityEngine
 		internal static void Reset() { deltaTime = unscaledDeltaTime = time = fixedTime = 0; frameCount = 0; }
 	}
 
-	public enum KeyCode { None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32, UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276 }
+	public enum KeyCode { Return = 13, Escape = 27 }
 
 	public static class Input
 	{
@@ -85,8 +82,6 @@ namespace UnityEngine
 		static System.Random random = new System.Random(0);
 		public static void InitState(int seed) { random = new System.Random(seed); }
 		public static int Range(int min, int max) { return max <= min ? min : random.Next(min, max); }
-		public static float Range(float min, float max) { return min + (float)random.NextDouble() * (max - min); }
-		public static float value { get { return (float)random.NextDouble(); } }
 	}
 
 	public struct LayerMask

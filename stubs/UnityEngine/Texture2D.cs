@@ -6,8 +6,8 @@ using System.IO.Compression;
 
 namespace UnityEngine
 {
-	public enum TextureFormat { ARGB32 = 5, RGB24 = 3, RGBA32 = 4 }
-	public enum FilterMode { Point, Bilinear, Trilinear }
+	public enum TextureFormat { ARGB32 = 5, RGB24 = 3 }
+	public enum FilterMode { Point }
 	public enum TextureWrapMode { Repeat, Clamp }
 
 	public class Texture2D : Object

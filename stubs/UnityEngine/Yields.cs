@@ -31,20 +31,12 @@ namespace UnityEngine
 		public override bool keepWaiting { get { return !predicate(); } }
 	}
 
-	public sealed class WaitWhile : CustomYieldInstruction
-	{
-		readonly Func<bool> predicate;
-		public WaitWhile(Func<bool> predicate) { this.predicate = predicate; }
-		public override bool keepWaiting { get { return predicate(); } }
-	}
-
 	public class WWW : CustomYieldInstruction, IDisposable
 	{
 		static readonly HttpClient client = new HttpClient();
 		readonly Task<HttpResponseMessage> request;
 		byte[] body;
 
-		public WWW(string url) : this(url, null, null) { }
 		public WWW(string url, byte[] postData, Dictionary<string, string> headers)
 		{
 			var message = new HttpRequestMessage(postData == null ? HttpMethod.Get : HttpMethod.Post, url);
@@ -57,15 +49,6 @@ namespace UnityEngine
 
 		public bool isDone { get { return request.IsCompleted; } }
 		public override bool keepWaiting { get { return !isDone; } }
-		public string error
-		{
-			get
-			{
-				if (!isDone) return null;
-				if (request.IsFaulted) return request.Exception.GetBaseException().Message;
-				return request.Result.IsSuccessStatusCode ? null : ((int)request.Result.StatusCode).ToString();
-			}
-		}
 		public byte[] bytes
 		{
 			get
