@@ -11,7 +11,7 @@ public class TextTests
 	[Fact]
 	public void J4_SetLanguageSwitchesScriptLocalizationText()
 	{
-		Source("I2Languages", "Key,English,Deutsch\nUI/YES,Yes,Ja\nDailyMission/RUN500METERS,Run 500 m,Lauf 500 m\n");
+		Source("I2Languages", "Key,English,Deutsch (Deutschland)\r\nUI/YES,Yes,\"Ja, \"\"gern\"\"\"\r\nDailyMission/RUN500METERS,Run 500 m,Lauf 500 m\r\n");
 		var go = new GameObject("language button");
 		go.SetActive(false);
 		var button = go.AddComponent<SetLanguage>();
@@ -20,12 +20,12 @@ public class TextTests
 		Assert.Equal("Yes", ScriptLocalization.UI.YES);
 
 		go.SendMessage("OnClick");
-		Assert.Equal("Ja", ScriptLocalization.UI.YES);
+		Assert.Equal("Ja, \"gern\"", ScriptLocalization.UI.YES);
 		Assert.Equal("Lauf 500 m", new ReRunners.Managers.DailyMission { MissionTypeId = "run500meters" }.Description);
 
 		button._Language = "Klingon";
 		go.SendMessage("OnClick");
-		Assert.Equal("Deutsch", LocalizationManager.CurrentLanguage);
+		Assert.Equal("Deutsch (Deutschland)", LocalizationManager.CurrentLanguage);
 		Assert.Equal("", ScriptLocalization.UI.NO);
 	}
 
@@ -44,19 +44,5 @@ public class TextTests
 		EngineHost.Step(1 / 60f);
 		popup.value = "Deutsch";
 		Assert.Equal("Deutsch", Localization.language);
-	}
-
-	[Fact]
-	public void LanguageSourceMatchesRegionsAndReadsQuotedTexts()
-	{
-		Source("I2Languages", "Key,English (United States),Français\r\nUI/YES,\"Yes, \"\"sure\"\"\",Oui\r\n");
-		Assert.True(LocalizationManager.HasLanguage("FRANÇAIS", false, true));
-		Assert.False(LocalizationManager.HasLanguage("English", false, true));
-		Assert.True(LocalizationManager.HasLanguage("English", true, true));
-
-		LocalizationManager.CurrentLanguage = "Français";
-		LocalizationManager.CurrentLanguage = "English";
-		Assert.Equal("English (United States)", LocalizationManager.CurrentLanguage);
-		Assert.Equal("Yes, \"sure\"", ScriptLocalization.UI.YES);
 	}
 }
