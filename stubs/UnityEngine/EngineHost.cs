@@ -21,11 +21,12 @@ namespace UnityEngine
 		/// <summary>Raised at the start of Reset, so kits can clear their static caches.</summary>
 		public static event Action Resetting;
 
-		/// <summary>Destroys every object and resets time, input, screen and resources.</summary>
+		/// <summary>Destroys every object (the scene's first, then those kept across scene loads) and resets
+		/// time, input, screen and resources.</summary>
 		public static void Reset()
 		{
 			Resetting?.Invoke();
-			foreach (var g in objects.ToArray())
+			foreach (var g in objects.OrderBy(g => g.keptOnLoad).ToArray())
 				if (g.transform.parent == null) DestroyNow(g);
 			objects.Clear(); behaviours.Clear(); coroutines.Clear(); toDestroy.Clear(); resources.Clear();
 			Time.Reset(); Input.Reset(); Screen.Reset(); Physics.gravity = new Vector3(0, -9.81f, 0); Random.InitState(0);
@@ -282,11 +283,12 @@ namespace UnityEngine
 		{
 			for (var t = from.GetType(); t != null && t != typeof(object); t = t.BaseType)
 				foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-					if (!f.IsNotSerialized && !f.IsInitOnly) f.SetValue(to, CopyValue(f.GetValue(from), map));
+					if (!f.IsNotSerialized && !f.IsInitOnly && !typeof(Delegate).IsAssignableFrom(f.FieldType)) f.SetValue(to, CopyValue(f.GetValue(from), map));
 		}
 
 		/// <summary>Copies a field value as the engine's serialization would: references into the cloned
-		/// hierarchy point at the copies, lists, arrays and serializable classes are copied.</summary>
+		/// hierarchy point at the copies, lists, arrays and serializable classes are copied. Delegates
+		/// (event subscribers) are not serialized, so CopyFields leaves the copy's own.</summary>
 		static object CopyValue(object value, Dictionary<object, object> map)
 		{
 			if (value == null || value is string || value is Delegate || value.GetType().IsValueType) return value;

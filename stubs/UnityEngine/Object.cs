@@ -30,7 +30,11 @@ namespace UnityEngine
 
 		public static void Destroy(Object obj) { if (obj) EngineHost.QueueDestroy(obj); }
 		public static void DestroyImmediate(Object obj) { if (obj) EngineHost.DestroyNow(obj); }
-		public static void DontDestroyOnLoad(Object target) { }
+		public static void DontDestroyOnLoad(Object target)
+		{
+			var g = target as GameObject ?? (target as Component)?.gameObject;
+			if (g != null) g.transform.root.gameObject.keptOnLoad = true;
+		}
 
 		public static T Instantiate<T>(T original) where T : Object { return (T)EngineHost.Clone(original); }
 
