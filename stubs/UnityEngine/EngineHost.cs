@@ -241,7 +241,7 @@ namespace UnityEngine
 				int index = comp.gameObject.components.IndexOf(comp);
 				return copy.components[index];
 			}
-			if (!(original is GameObject source)) return original.Copy();
+			var source = (GameObject)original;
 			var map = new Dictionary<object, object>();
 			var root = CloneTree(source, map);
 			root.name = source.name + "(Clone)";
