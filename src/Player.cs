@@ -1,20 +1,6 @@
-using UnityEngine;
-
 /// <summary>
 /// The local player's character; Instance is the one in the scene.
 /// </summary>
-public class Player : MonoBehaviour
+public class Player : BaseManager<Player>
 {
-	public static Player Instance { get; private set; }
-
-	void Awake()
-	{
-		Instance = this;
-	}
-
-	void OnDestroy()
-	{
-		if (Instance == this)
-			Instance = null;
-	}
 }

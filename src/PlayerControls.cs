@@ -4,10 +4,8 @@ using UnityEngine;
 /// <summary>
 /// The player's held inputs (set by the on-screen buttons) and item fuel.
 /// </summary>
-public class PlayerControls : MonoBehaviour
+public class PlayerControls : BaseManager<PlayerControls>
 {
-	public static PlayerControls Instance { get; private set; }
-
 	public bool LeftHeld;
 	public bool RightHeld;
 	public bool JumpHeld;
@@ -16,17 +14,6 @@ public class PlayerControls : MonoBehaviour
 	/// Fuel per item class, added by fuel pickups.
 	/// </summary>
 	public readonly Dictionary<PlayerItemClass, float> Fuel = new Dictionary<PlayerItemClass, float>();
-
-	void Awake()
-	{
-		Instance = this;
-	}
-
-	void OnDestroy()
-	{
-		if (Instance == this)
-			Instance = null;
-	}
 
 	/// <summary>
 	/// Releases every held input, so the player stops until a button is pressed again.
