@@ -43,7 +43,8 @@ public class GhostPlayback : MonoBehaviour
 	private float playbackTime;
 
 	/// <summary>
-	/// Parses a recording (format above). On bad data the state is Error and onDone gets false.
+	/// Parses a recording (format above). onDone gets true once the recording was read to its end or
+	/// found bad; bad data is told by the state alone, which is then Error.
 	/// </summary>
 	public IEnumerator LoadRecording(byte[] data, Action<bool> onDone)
 	{
@@ -74,7 +75,7 @@ public class GhostPlayback : MonoBehaviour
 			CurrentPlaybackState = PlaybackState.Error;
 		}
 		if (onDone != null)
-			onDone(CurrentPlaybackState != PlaybackState.Error);
+			onDone(true);
 		yield break;
 	}
 

@@ -3,7 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 
 /// <summary>
-/// Captures the full screen as PNG and posts the bytes to a fixed URL.
+/// Captures the full screen as PNG and posts the bytes to the configuration's "screenshot.url"
+/// (the staging address when it is not set).
 /// </summary>
 public class ScreenShotter : MonoBehaviour {
 	public IEnumerator TakeAndPostScreenshot() {

@@ -100,24 +100,29 @@ public class GhostTests : ServerTest
 		var spawner = SocialScene<CountingSpawner>();
 		spawner.gameObject.SetActive(true);
 		Func<int[], byte[]> ints = values => values.SelectMany(BitConverter.GetBytes).ToArray();
-		var bad = new[] {
+		var badSets = new[] {
 			new byte[2],                     // too short
 			ints(new[] { 5, 99 }),           // more recordings than the bytes can hold
 			ints(new[] { 5, 2, 4, 4 }),      // truncated before the second recording
 			ints(new[] { 7, 0 }),            // unknown version
 			ints(new[] { 5, 0 }),            // no recordings
+		};
+		var badRecordings = new[] {
+			ints(new[] { 5, 1, 4, 7 }),      // a recording of an unknown version
 			ints(new[] { 4, 0, 0, 0, 3 }),   // a recording cut short of its frames
 		};
-		foreach (var bytes in bad)
+		foreach (var bytes in badSets.Concat(badRecordings))
 			spawner.StartCoroutine(spawner.SpawnGhost(new OpponentData { User = new UserInfo { UserId = -1 }, Recording = new TextAsset(bytes) }, 0, true));
 		Seconds(0.1f);
-		Assert.Equal(bad.Length, spawner.Failures);
+		Assert.Equal(badSets.Length + badRecordings.Length, spawner.Failures);
+		// Set errors leave their ghosts spawned; a recording that fails to parse goes back to the pool.
+		Assert.Equal(badSets.Length, Ghosts().Length);
 
 		var social = spawner.gameObject.AddComponent<SocialSpawner>();
 		social.Recordings = new[] { Recording("1001") };
 		social.InitialGhostCount = 2;
 		Seconds(0.1f);
 		Assert.Empty(social.alreadyShown);
-		Assert.Equal(bad.Length, Ghosts().Length);
+		Assert.Equal(badSets.Length, Ghosts().Length);
 	}
 }

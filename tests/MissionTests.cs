@@ -228,6 +228,18 @@ public class MissionTests : ServerTest
 		Assert.Equal(new[] { false, false }, new[] { before.activeSelf, running.activeSelf });
 		manager.SendMissionEvent("Quest", "talked", null);
 		Assert.Equal(new[] { false, true }, new[] { before.activeSelf, running.activeSelf });
+		Assert.Equal(new[] { "Before", "Running" }, new[] { before, running }.Select(c => c.transform.parent.name));
+
+		// In edit mode each criteria object is named after its steps.
+		EngineHost.SetPlaying(false);
+		scene = new GameObject("Edited");
+		scene.SetActive(false);
+		scene.AddComponent<MissionCriteria>().MissionType = quest;
+		var edited = new[] { Criteria("a", false, "Talk"), Criteria("b", false, "Run", "Done"), Criteria("c", true), Criteria("d", false) };
+		scene.SetActive(true);
+		EngineHost.Step(1 / 60f);
+		Assert.Equal(new[] { "State: Talk", "States: Run,Done", "State: Mission Not Started", "No States Selected!" },
+			edited.Select(c => c.transform.parent.name));
 	}
 
 	[Fact]

@@ -1,6 +1,6 @@
 // Host calls of the engine stand-in (not engine API): the frame loop, the reset between runs, and the
-// input, screen, prefab and resource setters a host needs. Also the engine's internal bookkeeping:
-// messages by name, coroutines, deferred destroys and cloning.
+// input, screen, prefab, resource and play/edit mode setters a host needs. Also the engine's internal
+// bookkeeping: messages by name, coroutines, deferred destroys and cloning.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -22,7 +22,7 @@ namespace UnityEngine
 		public static event Action Resetting;
 
 		/// <summary>Destroys every object (the scene's first, then those kept across scene loads) and resets
-		/// time, input, screen and resources.</summary>
+		/// time, input, screen, resources and play mode.</summary>
 		public static void Reset()
 		{
 			Resetting?.Invoke();
@@ -30,6 +30,7 @@ namespace UnityEngine
 				if (g.transform.parent == null) DestroyNow(g);
 			objects.Clear(); behaviours.Clear(); coroutines.Clear(); toDestroy.Clear(); resources.Clear();
 			Time.Reset(); Input.Reset(); Screen.Reset(); Physics.gravity = new Vector3(0, -9.81f, 0); Random.InitState(0);
+			Application.isPlaying = true;
 		}
 
 		/// <summary>Runs one frame of the given length.</summary>
@@ -57,6 +58,8 @@ namespace UnityEngine
 		public static void SetKey(KeyCode key, bool down) { Input.SetKey(key, down); }
 		public static void SetAcceleration(Vector3 value) { Input.acceleration = value; }
 		public static void SetScreenSize(int width, int height) { Screen.width = width; Screen.height = height; }
+		/// <summary>False puts the engine in edit mode: Application.isPlaying is false until set back or Reset.</summary>
+		public static void SetPlaying(bool playing) { Application.isPlaying = playing; }
 		/// <summary>Keeps a GameObject outside the scene as a prefab: never sent messages; Instantiate gives an active clone.</summary>
 		public static GameObject MakePrefab(GameObject go) { go.isPrefab = true; go.SetActive(true); return go; }
 		/// <summary>What Resources.Load(path) returns until the next Reset.</summary>

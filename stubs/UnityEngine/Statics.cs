@@ -26,7 +26,7 @@ namespace UnityEngine
 	{
 		public delegate void LogCallback(string condition, string stackTrace, LogType type);
 		public static event LogCallback logMessageReceived;
-		public static bool isPlaying { get { return true; } }
+		public static bool isPlaying { get; internal set; } = true;
 		internal static void Raise(string text, LogType type) { logMessageReceived?.Invoke(text, "", type); }
 	}
 
