@@ -96,7 +96,8 @@ public class BaseSpawner : MimelinBehaviour
 
 			
 		}
-		if (recordingResponse == null)
+		// An error status (such as 404) is no recording, so its body is neither cached nor parsed.
+		if (recordingResponse == null || !recordingResponse.IsSuccess)
 		{
 			if (onDone != null)
 			{
@@ -108,7 +109,6 @@ public class BaseSpawner : MimelinBehaviour
 			yield break;
 		}
 
-		// @NOTE: If it is the wrong URL returns a 404 data and the client will try to parse these data as wrong recordings
 		downloadedBytes = recordingResponse.Data;
 		BaseManager<ServerConnectionManager>.Instance.RecordingCache.Set(RecordingUrl, downloadedBytes);
 
@@ -181,6 +181,13 @@ public class BaseSpawner : MimelinBehaviour
 			yield break;
 		}
 
+		if (opponentData.User == null)
+		{
+			Debug.LogWarning("Error loading opponent user info");
+			OnSpawnFailure(opponentData);
+			yield break;
+		}
+
 		SpawnPool ghostPool = PoolManager.Pools ["GhostPool"];
 
 		Transform ghost = ghostPool.Spawn("PlayerGhost");
@@ -211,8 +218,6 @@ public class BaseSpawner : MimelinBehaviour
 
 		playback.transform.gameObject.layer = LayerMask.NameToLayer("Ghost");
 
-		// This reads opponentData.User with no null check, although the interactable line above
-		// allows for a missing user.
 		playback.UserId = opponentData.User.UserId;
 		playback.GameId = opponentData.GameId;
 		playback.RecordingDuration = opponentData.TotalTime;
@@ -252,6 +257,7 @@ public class BaseSpawner : MimelinBehaviour
 		{
 			Debug.LogError("Recording data too short: " + downloadedBytes.Length);
 			OnSpawnFailure(opponentData);
+			ghostPool.Despawn(ghost, ghostPool.transform);
 			yield break;
 		}
 		var version = BitConverter.ToInt32(downloadedBytes, 0);
@@ -275,6 +281,7 @@ public class BaseSpawner : MimelinBehaviour
 			{
 				Debug.LogError("Recording set data too short: " + downloadedBytes.Length);
 				OnSpawnFailure(opponentData);
+				ghostPool.Despawn(ghost, ghostPool.transform);
 				yield break;
 			}
 
@@ -285,6 +292,7 @@ public class BaseSpawner : MimelinBehaviour
 			{
 				Debug.LogError("Invalid number of recordings in recording set: " + numberOfRecordings);
 				OnSpawnFailure(opponentData);
+				ghostPool.Despawn(ghost, ghostPool.transform);
 				yield break;
 			}
             recordings.Recordings = new byte[numberOfRecordings][];
@@ -299,6 +307,7 @@ public class BaseSpawner : MimelinBehaviour
                 {
                     Debug.LogError("Recording set data truncated at recording " + i);
                     OnSpawnFailure(opponentData);
+                    ghostPool.Despawn(ghost, ghostPool.transform);
                     yield break;
                 }
 
@@ -310,6 +319,7 @@ public class BaseSpawner : MimelinBehaviour
                 {
                     Debug.LogError("Invalid recording size in recording set: " + recordingSize);
                     OnSpawnFailure(opponentData);
+                    ghostPool.Despawn(ghost, ghostPool.transform);
                     yield break;
                 }
 
@@ -323,6 +333,7 @@ public class BaseSpawner : MimelinBehaviour
 		} else {
             Debug.LogError("Unknown recording version: " + version);
             OnSpawnFailure(opponentData);
+            ghostPool.Despawn(ghost, ghostPool.transform);
             yield break;
         }
 
@@ -333,6 +344,7 @@ public class BaseSpawner : MimelinBehaviour
 
 
 			OnSpawnFailure(opponentData);
+			ghostPool.Despawn(ghost, ghostPool.transform);
 			yield break;
 		}
 
@@ -353,6 +365,7 @@ public class BaseSpawner : MimelinBehaviour
 		if (!loadSuccess)
 		{
 			OnSpawnFailure(opponentData);
+			ghostPool.Despawn(ghost, ghostPool.transform);
 			yield break;
 		}
 

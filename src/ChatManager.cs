@@ -69,8 +69,11 @@ public class ChatManager : ApplicationManager<ChatManager>
 	}
 
 	private void OpenWebSocket() {
-		// Closing an open socket first keeps its handlers from firing alongside the new one.
+		// The old socket's close and error handlers are detached before it is closed, so they do not
+		// reopen it alongside the new one.
 		if (ws != null && ws.IsOpen) {
+			ws.OnClosed -= OnClosed;
+			ws.OnError -= OnError;
 			ws.Close();
 
 		}

@@ -86,8 +86,7 @@ public class InviteFriendsDialog : MonoBehaviour
 			}
 			else
 			{
-				// Hides the reward amount when the offer is missing or has no gems, though the
-				// not-done branch below shows it again.
+				// Hides the reward amount when the offer is missing or has no gems.
 				MilestoneRewardLabels[i].gameObject.SetActive(false);
 			}
 
@@ -100,7 +99,7 @@ public class InviteFriendsDialog : MonoBehaviour
 			}
 			else
 			{
-				MilestoneRewardLabels[i].gameObject.SetActive(true);
+				MilestoneRewardLabels[i].gameObject.SetActive(milestoneOffer != null && milestoneOffer.Items.ContainsKey("gems"));
 				MilestoneCheckmarkSprites[i].gameObject.SetActive(false);
 			}
 

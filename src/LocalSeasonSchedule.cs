@@ -31,10 +31,11 @@ public class LocalSeasonSchedule {
             case SeasonSchedules.Hourly: seasonScheduleNumber = (int)TimeSpan.FromTicks(now.Ticks - RootTimeStamp.Ticks).TotalHours; break;
             case SeasonSchedules.Daily: seasonScheduleNumber = (int)TimeSpan.FromTicks(now.Ticks - RootTimeStamp.Ticks).TotalDays; break;
             case SeasonSchedules.Weekly: seasonScheduleNumber = (int)(TimeSpan.FromTicks(now.Ticks - RootTimeStamp.Ticks).TotalDays / 7); break;
-            // Month count ignores the day: root on the 31st, now the 1st of the next month gives
-            // 1, so a new month starts on the calendar boundary.
+            // Calendar months, less one while the root's day and time in this month are still ahead:
+            // root on the 15th, now the 3rd of the next month gives 0.
             case SeasonSchedules.Monthly: if (now.Month < RootTimeStamp.Month) {seasonScheduleNumber = (((now.Year - RootTimeStamp.Year) - 1) * 12) + (now.Month) + (12 - RootTimeStamp.Month);}
-                else {seasonScheduleNumber = (((now.Year - RootTimeStamp.Year)) * 12) + (now.Month) - (RootTimeStamp.Month);} break;}
+                else {seasonScheduleNumber = (((now.Year - RootTimeStamp.Year)) * 12) + (now.Month) - (RootTimeStamp.Month);}
+                if (RootTimeStamp.AddMonths(seasonScheduleNumber) > now) {seasonScheduleNumber--;} break;}
         // The offset shifts every derived value, so Prev and Next are the same schedule one period
         // earlier or later.
         return seasonScheduleNumber + CustomPeriodOffset;}

@@ -71,9 +71,15 @@ public class MimelinPngTextureManager : ApplicationManager<MimelinPngTextureMana
 
 		// The name gets the counter suffix, so the texture name differs from the dictionary key.
 		texture.name = string.Format("{0} id {1}", name, textureInstanceId++);
-		// On failure the reference keeps a null texture and the created texture is not destroyed.
+		// On failure the reference keeps a null texture and the created texture is destroyed.
 		if(!texture.LoadImage(bytes)) {
 			Debug.LogError("Error loading texture " + name);
+			if(Application.isPlaying) {
+				UnityEngine.Object.Destroy(texture);
+			}
+			else {
+				UnityEngine.Object.DestroyImmediate(texture);
+			}
 			return false;
 		}
 		
@@ -96,9 +102,8 @@ public class MimelinPngTextureManager : ApplicationManager<MimelinPngTextureMana
 			byte[] bytes = File.ReadAllBytes(fileLocation);
 			// Create the ref, give it some bytes.
 			ManagedTextureRef reference = new ManagedTextureRef();
-			// The result is ignored, so a failed decode still stores an entry with RefCount 1 and
-			// a null texture.
-			LoadPngIntoTexture(textureName, bytes, reference, wrapMode);
+			// A failed decode stores no entry, so a later request tries again.
+			if(!LoadPngIntoTexture(textureName, bytes, reference, wrapMode)) return null;
 			reference.RefCount = 1;
 			this.managedTextures[textureName] = reference;
 			return reference.Tex;
@@ -147,10 +152,13 @@ public class MimelinPngTextureManager : ApplicationManager<MimelinPngTextureMana
 		if(!this.managedTextures.ContainsKey(textureName)) {
 			// Create the ref, give it some bytes.
 			ManagedTextureRef reference = new ManagedTextureRef();
-			// A null asset, as returned when both lookups fail, throws here.
+			// A null asset, as returned when both lookups fail, gives no texture.
+			if(textureBytesAsset == null) return null;
 			LoadPngIntoTexture(textureName, textureBytesAsset.bytes, reference, wrapMode);
 			// The byte asset is released once decoded, since only the texture is kept.
 			Resources.UnloadAsset(textureBytesAsset);
+			// A failed decode stores no entry, so a later request tries again.
+			if(reference.Tex == null) return null;
 			reference.RefCount = 1;
 			this.managedTextures[textureName] = reference;
 			return reference.Tex;

@@ -51,8 +51,12 @@ public class MissionStepCriteria : MonoBehaviour
 			}
 		}
 		
-		// Children start hidden so nothing shows before the first Evaluate decides.
-		SetActiveOnChildern(false);
+		// In play, children start hidden so nothing shows before the first Evaluate decides; in the
+		// editor they stay as they are, since Evaluate does not run there.
+		if (Application.isPlaying)
+		{
+			SetActiveOnChildern(false);
+		}
 		LoadAdditiveScenes.RegisterOnReady(Evaluate);
 		if (Application.isPlaying)
 		{

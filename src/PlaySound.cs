@@ -36,9 +36,8 @@ public class PlaySound : ActionTask {
 			StartCoroutine(WaitForLoop());
 		}
 		
-		// Wait without Loop never ends the action here, since only WaitForLoop calls EndAction
-		// when Wait is set.
-		if(!Wait)
+		// With Wait and Loop, WaitForLoop ends the action; without Loop there is nothing to wait for.
+		if(!Wait || !Loop)
 		{
 			EndAction(true);
 		}

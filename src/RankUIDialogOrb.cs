@@ -23,15 +23,17 @@ public class RankUIDialogOrb : MonoBehaviour {
 		if (added) {
 			AppearingAnimation.gameObject.SetActive(true);
 			AppearingAnimation.Play(true, false);
-			AppearingAnimation.OnFrameChange += delegate(AnimationPlayerFrame arg1, bool arg2) {
+			System.Action<AnimationPlayerFrame, bool> reveal = delegate(AnimationPlayerFrame arg1, bool arg2) {
 				// The filled orb is revealed partway through the appearing animation, when the
 				// frame with this tile name is shown, rather than when the animation ends.
 				if (arg1.tileName == "OrbAppearingAnim08")
 					FilledOrbSprite.enabled = true;
 			};
+			AppearingAnimation.OnFrameChange += reveal;
 			// Callers can yield on Animate to wait until the animation has finished and been
 			// hidden.
 			yield return StartCoroutine(AppearingAnimation.WaitAutoPlayFinished());
+			AppearingAnimation.OnFrameChange -= reveal;
 			AppearingAnimation.gameObject.SetActive(false);
 		} else {
 			DisappearingAnimation.gameObject.SetActive(true);

@@ -131,7 +131,8 @@ class VersionUtil
     string
     CreateRegexPatternFromVersion(string version)
     {
-        // Each * becomes a group matching digits or stars, e.g. 1.*.0.0 matches 1.5.0.0.
-        return version.Replace("*", @"[\d\*]+");
+        // Each * becomes a group matching digits or stars, e.g. 1.*.0.0 matches 1.5.0.0; the rest
+        // matches literally and the whole version, so 1.2.3.4 matches neither 11.2.3.4 nor 1.2.3.45.
+        return "^" + Regex.Escape(version).Replace(@"\*", @"[\d\*]+") + "$";
     }
 }

@@ -20,6 +20,7 @@ public class ScreenShotter : MonoBehaviour {
 		Screenshot.Apply();
 		
 		byte[] screenshotbytes = Screenshot.EncodeToPNG();
+		Destroy(Screenshot);
 
 		string url = ConfigurationManager.GetString("screenshot.url", "https://api-staging.example/api/private/development/saveathing");
 		byte[] postdata = screenshotbytes;

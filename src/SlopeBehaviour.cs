@@ -28,10 +28,10 @@ public class SlopeBehaviour : MonoBehaviour
             {
                 if (slope < 180)
                 {
-                    // Sin is positive here, so with a positive slopeSpeedNerf this adds speed;
-                    // e.g. slope 30 gives base + 0.5 * nerf.
-                    controller.movement.runSpeed = baseRunSpeed + Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
-                    controller.movement.walkSpeed = baseWalkSpeed + Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
+                    // Sin is positive here, so a positive slopeSpeedNerf takes speed away; e.g.
+                    // slope 30 gives base - 0.5 * nerf.
+                    controller.movement.runSpeed = baseRunSpeed - Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
+                    controller.movement.walkSpeed = baseWalkSpeed - Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
                 }
                 else
                 {
@@ -51,8 +51,8 @@ public class SlopeBehaviour : MonoBehaviour
                 }
                 else
                 {
-                    controller.movement.runSpeed = baseRunSpeed - Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
-                    controller.movement.walkSpeed = baseWalkSpeed - Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
+                    controller.movement.runSpeed = baseRunSpeed + Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
+                    controller.movement.walkSpeed = baseWalkSpeed + Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
                 }
             }
         }

@@ -18,6 +18,12 @@ public class SlowDown : MonoBehaviour
         RaycastCharacterController cTP = other.GetComponent<RaycastCharacterController>();
         if (cTP)
         {
+            // The zone follows one character: the one it followed gives back its claim.
+            if (isSlowingDown && controllerToPush != cTP)
+            {
+                controllerToPush.SlowDownCount--;
+                isSlowingDown = false;
+            }
             controllerToPush = cTP;
             // SlowDownCount acts as a claim: only the zone that raises it from 0 slows the
             // character, so overlapping zones do not stack.

@@ -33,7 +33,7 @@ public class SpriteBorder : MonoBehaviour
     private void Start()
     {
         // The four sprites are created only when enabled at Start; turning borderEnabled on later
-        // makes Update walk a null array.
+        // shows no outline.
         if (borderEnabled)
         {
             BorderSprites = new UISprite[4];
@@ -51,7 +51,7 @@ public class SpriteBorder : MonoBehaviour
     {
         // Keeps the outline in step when the master sprite changes its sprite name, as during
         // animation.
-        if (borderEnabled)
+        if (borderEnabled && BorderSprites != null)
         foreach(UISprite sprite in BorderSprites)
             sprite.spriteName = masterSprite.spriteName;
     }

@@ -44,6 +44,9 @@ public class DataJobsTests
 		Assert.Equal(new[] { 1, 2, 3 }, ConfigurationManager.GetIntArray("tracks", null));
 		Assert.Equal(7, ConfigurationManager.GetIntFromVersion("bonus", 0));
 		Assert.Equal("7", ConfigurationManager.GetStringFromVersion("bonus", null));
+		// A key matches the whole version, not a part of it.
+		var keyed = new System.Collections.Generic.Dictionary<string, string> { { "1.2.3.4", "a" }, { "*.*.*.*", "b" } };
+		Assert.Equal("b", VersionUtil.GetClosestMatchingVersionNullable("11.2.3.4", keyed));
 
 		cm.MergeInConfiguration(new JSONObject("{\"lives\":9,\"extra\":\"x\"}"));
 		Assert.Equal(9, ConfigurationManager.GetInt("lives", 3));
@@ -133,6 +136,11 @@ public class DataJobsTests
 		Assert.Equal("Weekly_1", new LocalSeasonSchedule(LocalSeasonSchedule.SeasonSchedules.Weekly, root.AddDays(-5), 0).SeasonId);
 		var monthly = new LocalSeasonSchedule(LocalSeasonSchedule.SeasonSchedules.Monthly, ServerTimeMananger.ServerNow.AddMonths(-14), 0);
 		Assert.Equal("Monthly_14", monthly.SeasonId);
+		// A root on the 15th at noon: on the 3rd of March the period started on February 15.
+		ServerTimeMananger.Offset = new DateTime(2026, 3, 3) - DateTime.UtcNow;
+		monthly = new LocalSeasonSchedule(LocalSeasonSchedule.SeasonSchedules.Monthly, new DateTime(2026, 1, 15, 12, 0, 0), 0);
+		Assert.Equal("Monthly_1", monthly.SeasonId);
+		Assert.Equal(new DateTime(2026, 2, 15, 12, 0, 0), monthly.CurrentPeriodStartDate);
 	}
 
 	[Fact]

@@ -51,10 +51,14 @@ public class GameplayTests
 		EngineHost.Step(0.02f);
 		Assert.Equal(9f, ctrl.Velocity.x, 4);
 		Assert.Equal(1, ctrl.SlowDownCount);
+		// A second character entering takes the zone over; the first gives back its claim.
+		var other = Make("other", null, typeof(RaycastCharacterController), typeof(BoxCollider)).GetComponent<RaycastCharacterController>();
+		slow.SendMessage("OnTriggerEnter", other.GetComponent<Collider>());
+		Assert.Equal(new[] { 0, 1 }, new[] { ctrl.SlowDownCount, other.SlowDownCount });
 
 		player.transform.localRotation = Quaternion.Euler(0, 0, 30);
 		EngineHost.Step(0.02f);
-		Assert.Equal(new MovementDetails().runSpeed + 1f, ctrl.movement.runSpeed, 4);
+		Assert.Equal(new MovementDetails().runSpeed - 1f, ctrl.movement.runSpeed, 4);
 	}
 
 	[Fact]

@@ -113,16 +113,21 @@ public class GhostTests : ServerTest
 		};
 		foreach (var bytes in badSets.Concat(badRecordings))
 			spawner.StartCoroutine(spawner.SpawnGhost(new OpponentData { User = new UserInfo { UserId = -1 }, Recording = new TextAsset(bytes) }, 0, true));
-		Seconds(0.1f);
-		Assert.Equal(badSets.Length + badRecordings.Length, spawner.Failures);
-		// Set errors leave their ghosts spawned; a recording that fails to parse goes back to the pool.
-		Assert.Equal(badSets.Length, Ghosts().Length);
+		// An opponent whose user info did not load, and a recording address the server does not know.
+		spawner.StartCoroutine(spawner.SpawnGhost(new OpponentData { Recording = Recording("1001") }, 0, true));
+		var missing = ServerConnectionManager.Instance.ServerAddress + "/recordings/none.rec";
+		spawner.StartCoroutine(spawner.SpawnGhost(new OpponentData { User = new UserInfo { UserId = -1 }, RecordingUrl = missing }, 0, true));
+		StepUntil(() => spawner.Failures == badSets.Length + badRecordings.Length + 2);
+		// Every failed ghost goes back to the pool, and an error answer is not kept as a recording.
+		Assert.Empty(Ghosts());
+		byte[] cached;
+		Assert.False(ServerConnectionManager.Instance.RecordingCache.TryGetValue(missing, out cached));
 
 		var social = spawner.gameObject.AddComponent<SocialSpawner>();
 		social.Recordings = new[] { Recording("1001") };
 		social.InitialGhostCount = 2;
 		Seconds(0.1f);
 		Assert.Empty(social.alreadyShown);
-		Assert.Equal(badSets.Length, Ghosts().Length);
+		Assert.Empty(Ghosts());
 	}
 }

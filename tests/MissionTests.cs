@@ -123,6 +123,8 @@ public class MissionTests : ServerTest
 		quest.AddState("Talk");
 		quest.AddState("Run");
 		quest.AddTransition("Talk", "talked", "Run");
+		quest.AddState("Done");
+		quest.AddTransition("Run", "talked", "Done");
 		var race = new FSM("Race");
 		race.AddState("Wait");
 		race.AddState("Going");
@@ -148,20 +150,23 @@ public class MissionTests : ServerTest
 		EngineHost.Step(1 / 60f);
 		var runner = new GameObject("Runner").AddComponent<BoxCollider>();
 
+		// Each starts or sends on the first interaction or entry only.
 		starter.SendMessage("OnPlayerInteract");
-		Assert.False(manager.IsMissionStarted("Quest"));
-		starter.SendMessage("OnPlayerInteract");
-		talker.SendMessage("OnPlayerInteract");
 		Assert.True(manager.IsMissionAndStepActive("Quest", "Talk"));
 		talker.SendMessage("OnPlayerInteract");
 		Assert.True(manager.IsMissionAndStepActive("Quest", "Run"));
+		starter.SendMessage("OnPlayerInteract");
+		talker.SendMessage("OnPlayerInteract");
+		Assert.True(manager.IsMissionAndStepActive("Quest", "Run"));
+		Assert.DoesNotContain("Mission Quest is already started", log);
 
 		gate.SendMessage("OnTriggerEnter", runner);
-		Assert.False(manager.IsMissionStarted("Race"));
+		Assert.True(manager.IsMissionAndStepActive("Race", "Wait"));
 		gate.SendMessage("OnTriggerEnter", runner);
 		line.SendMessage("OnTriggerEnter", runner);
 		line.SendMessage("OnTriggerEnter", runner);
 		Assert.True(manager.IsMissionAndStepActive("Race", "Going"));
+		Assert.DoesNotContain("Mission Race is already started", log);
 	}
 
 	[Fact]
@@ -180,8 +185,10 @@ public class MissionTests : ServerTest
 			new PlaySpriteAnimation { Player = animation, AnimationName = "wave" },
 			new PlaySpriteOverlayAnimation { Player = animation, AnimationName = "blink", times = 1 },
 			new SetPlayerAlpha { Alpha = 0.2f, Time = 1f, Wait = true });
-		cutscene.AddState("After");
+		cutscene.AddState("After", new PlaySound { AudioId = "door", Wait = true });
+		cutscene.AddState("Done");
 		cutscene.AddTransition("Act", null, "After");
+		cutscene.AddTransition("After", null, "Done");
 		var manager = Manager(cutscene);
 
 		manager.StartNewMission("Cutscene");
@@ -192,7 +199,8 @@ public class MissionTests : ServerTest
 		Assert.Empty(GameObject.FindObjectsOfType<AudioObject>());
 		Assert.Equal("wave0", hero.GetComponent<UISprite>().spriteName);
 		Assert.True(manager.IsMissionAndStepActive("Cutscene", "Act"));
-		StepUntil(() => manager.IsMissionAndStepActive("Cutscene", "After"));
+		// Wait without Loop holds nothing: the state ends with the sound still playing.
+		StepUntil(() => manager.IsMissionAndStepActive("Cutscene", "Done"));
 		Assert.Equal(0.2f, panel.alpha, 3);
 	}
 

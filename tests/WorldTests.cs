@@ -269,6 +269,7 @@ public class WorldTests : IDisposable
 		Assert.Contains("Error: Falling back to loading from Resources rather than a scene reference: sky", log);
 		Assert.Null(textures.GetTexture("broken", TextureWrapMode.Repeat));
 		Assert.Contains("Error: Error loading texture broken", log);
+		Assert.Null(textures.GetTexture("missing", TextureWrapMode.Repeat));
 		Assert.False(textures.ReturnTexture("unknown"));
 		Assert.Contains("Error: Returning an unknown texture unknown", log);
 

@@ -19,13 +19,12 @@ namespace Mimelin.ReRunners
 
 		private void StartMission()
 		{
-			// The first interaction only arms the flag; the event is sent from the second
-			// interaction on, every time.
-			if (!Triggered)
+			// Only the first interaction sends the event; later ones are ignored.
+			if (Triggered)
 			{
-				Triggered = true;
 				return;
 			}
+			Triggered = true;
 			BaseManager<MissionManager>.Instance.SendMissionEvent(MissionType.name, EventName, this.gameObject);
 		}
 	}

@@ -29,13 +29,12 @@ namespace Mimelin.ReRunners
 
 		void Trigger(GameObject go, Collider other)
 		{
-			// The first trigger only arms the flag; StartNewMission is called on every later
-			// trigger.
-			if (!Triggered)
+			// Only the first trigger starts the mission; later ones are ignored.
+			if (Triggered)
 			{
-				Triggered = true;
 				return;
 			}
+			Triggered = true;
 			BaseManager<MissionManager>.Instance.StartNewMission(MissionType.name);
 		}
 	}

@@ -18,13 +18,12 @@ namespace Mimelin.ReRunners
 
 		private void StartMission()
 		{
-			// The first interaction only arms the flag; every later interaction calls
-			// StartNewMission.
-			if (!Triggered)
+			// Only the first interaction starts the mission; later ones are ignored.
+			if (Triggered)
 			{
-				Triggered = true;
 				return;
 			}
+			Triggered = true;
 			BaseManager<MissionManager>.Instance.StartNewMission(MissionType.name);
 		}
 	}
