@@ -79,8 +79,9 @@ public class InviteFriendsDialog : MonoBehaviour
 
 			bool milestoneDone = invites >= milestone.Amount;
 			var milestoneOffer = StoreManager.Instance.GetOfferingById(milestone.OfferingId);
+			bool hasGemsReward = milestoneOffer != null && milestoneOffer.Items.ContainsKey("gems");
 
-			if (milestoneOffer != null && milestoneOffer.Items.ContainsKey("gems"))
+			if (hasGemsReward)
 			{
 				MilestoneRewardLabels[i].text = milestoneOffer.Items["gems"].ToString();
 			}
@@ -99,7 +100,7 @@ public class InviteFriendsDialog : MonoBehaviour
 			}
 			else
 			{
-				MilestoneRewardLabels[i].gameObject.SetActive(milestoneOffer != null && milestoneOffer.Items.ContainsKey("gems"));
+				MilestoneRewardLabels[i].gameObject.SetActive(hasGemsReward);
 				MilestoneCheckmarkSprites[i].gameObject.SetActive(false);
 			}
 

@@ -35,6 +35,16 @@ public class MissionTests : ServerTest
 		return screen;
 	}
 
+	/// <summary>A mission of two steps: Talk, then Run on the event "talked".</summary>
+	static FSM Quest()
+	{
+		var quest = new FSM("Quest");
+		quest.AddState("Talk");
+		quest.AddState("Run");
+		quest.AddTransition("Talk", "talked", "Run");
+		return quest;
+	}
+
 	/// <summary>A mission manager whose scene lists the given mission types.</summary>
 	static MissionManager Manager(params FSM[] missionTypes)
 	{
@@ -119,10 +129,7 @@ public class MissionTests : ServerTest
 	[Fact]
 	public void J39_TriggersAndInteractionsStartMissionsAndSendEvents()
 	{
-		var quest = new FSM("Quest");
-		quest.AddState("Talk");
-		quest.AddState("Run");
-		quest.AddTransition("Talk", "talked", "Run");
+		var quest = Quest();
 		quest.AddState("Done");
 		quest.AddTransition("Run", "talked", "Done");
 		var race = new FSM("Race");
@@ -207,10 +214,7 @@ public class MissionTests : ServerTest
 	[Fact]
 	public void J39_StepCriteriaShowChildrenOnlyInTheirSteps()
 	{
-		var quest = new FSM("Quest");
-		quest.AddState("Talk");
-		quest.AddState("Run");
-		quest.AddTransition("Talk", "talked", "Run");
+		var quest = Quest();
 		var manager = Manager(quest);
 		var scene = new GameObject("Scene");
 		scene.SetActive(false);
@@ -253,10 +257,7 @@ public class MissionTests : ServerTest
 	[Fact]
 	public void MissionManagerIgnoresUnknownAndRepeatedStartsAndEventsBeforeTheStart()
 	{
-		var quest = new FSM("Quest");
-		quest.AddState("Talk");
-		quest.AddState("Run");
-		quest.AddTransition("Talk", "talked", "Run");
+		var quest = Quest();
 		var manager = Manager(quest);
 
 		manager.StartNewMission("Heist");
