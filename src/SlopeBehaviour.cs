@@ -30,15 +30,15 @@ public class SlopeBehaviour : MonoBehaviour
                 {
                     // Sin is positive here, so a positive slopeSpeedNerf takes speed away; e.g.
                     // slope 30 gives base - 0.5 * nerf.
-                    controller.movement.runSpeed = baseRunSpeed - Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
-                    controller.movement.walkSpeed = baseWalkSpeed - Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
+                    controller.movement.runSpeed = baseRunSpeed - Mathf.Sin(Mathf.Deg2Rad * slope) * slopeSpeedNerf;
+                    controller.movement.walkSpeed = baseWalkSpeed - Mathf.Sin(Mathf.Deg2Rad * slope) * slopeSpeedNerf;
                 }
                 else
                 {
                     // Sin of an angle above 180 is negative, so subtracting it adds speed; e.g.
                     // 330 gives base + 0.5 * boost.
-                    controller.movement.runSpeed = baseRunSpeed - Mathf.Sin(0.017453292f * slope) * slopeSpeedBoost;
-                    controller.movement.walkSpeed = baseWalkSpeed - Mathf.Sin(0.017453292f * slope) * slopeSpeedBoost;
+                    controller.movement.runSpeed = baseRunSpeed - Mathf.Sin(Mathf.Deg2Rad * slope) * slopeSpeedBoost;
+                    controller.movement.walkSpeed = baseWalkSpeed - Mathf.Sin(Mathf.Deg2Rad * slope) * slopeSpeedBoost;
                 }
             }
             else if (controller.CurrentDirection < 0)
@@ -46,13 +46,13 @@ public class SlopeBehaviour : MonoBehaviour
                 // Moving the other way swaps which factor applies for the same tilt.
                 if (slope < 180)
                 {
-                    controller.movement.runSpeed = baseRunSpeed + Mathf.Sin(0.017453292f * slope) * slopeSpeedBoost;
-                    controller.movement.walkSpeed = baseWalkSpeed + Mathf.Sin(0.017453292f * slope) * slopeSpeedBoost;
+                    controller.movement.runSpeed = baseRunSpeed + Mathf.Sin(Mathf.Deg2Rad * slope) * slopeSpeedBoost;
+                    controller.movement.walkSpeed = baseWalkSpeed + Mathf.Sin(Mathf.Deg2Rad * slope) * slopeSpeedBoost;
                 }
                 else
                 {
-                    controller.movement.runSpeed = baseRunSpeed + Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
-                    controller.movement.walkSpeed = baseWalkSpeed + Mathf.Sin(0.017453292f * slope) * slopeSpeedNerf;
+                    controller.movement.runSpeed = baseRunSpeed + Mathf.Sin(Mathf.Deg2Rad * slope) * slopeSpeedNerf;
+                    controller.movement.walkSpeed = baseWalkSpeed + Mathf.Sin(Mathf.Deg2Rad * slope) * slopeSpeedNerf;
                 }
             }
         }
