@@ -102,7 +102,7 @@ public class DataJobsTests
 		foreach (var type in new[] { JournalEntryType.CHALLENGE_WIN, JournalEntryType.CHALLENGE_LOST })
 		{
 			var won = Assert.IsType<ChallengeWonPayload>(Entry(type, challenge).PayloadData);
-			Assert.Equal((4L, "w", 10, 5L, "l", 8, 100, 2, "loc"), (won.WinnerId, won.WinnerUrl, won.WinnerScore, won.LooserId, won.LooserUrl, won.LooserScore, won.GoldPot, won.Turns, won.LocationId));
+			Assert.Equal((4L, "w", 10, 5L, "l", 8, 100, 2, "loc"), (won.WinnerId, won.WinnerUrl, won.WinnerScore, won.LoserId, won.LoserUrl, won.LoserScore, won.GoldPot, won.Turns, won.LocationId));
 		}
 		Assert.Null(Entry(JournalEntryType.ACHIEVEMENT_CLAIMED, "{}").PayloadData);
 		Assert.Equal("a\nb", ((TextStatusPayload)Entry(JournalEntryType.TEXT_STATUS, "{\"Text\":\"a\\\\nb\"}").PayloadData).Text);

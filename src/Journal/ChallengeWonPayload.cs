@@ -9,9 +9,9 @@ namespace Journal {
         public long WinnerId;
         public string WinnerUrl;
         public int WinnerScore;
-        public long LooserId;
-        public string LooserUrl;
-        public int LooserScore;
+        public long LoserId;
+        public string LoserUrl;
+        public int LoserScore;
         public int GoldPot;
         public int Turns;
         public string LocationId;
@@ -21,11 +21,9 @@ namespace Journal {
             WinnerId = json["Payload"]["WinnerId"].l;
             WinnerUrl = json["Payload"]["WinnerUrl"].str;
             WinnerScore= json["Payload"]["WinnerScore"].i;
-            // The JSON keys are spelled "Loser..." while the fields are spelled "Looser...";
-            // renaming either side breaks the mapping.
-            LooserId = json["Payload"]["LoserId"].l;
-            LooserUrl = json["Payload"]["LoserUrl"].str;
-            LooserScore = json["Payload"]["LoserScore"].i;
+            LoserId = json["Payload"]["LoserId"].l;
+            LoserUrl = json["Payload"]["LoserUrl"].str;
+            LoserScore = json["Payload"]["LoserScore"].i;
             GoldPot = json["Payload"]["GoldPot"].i;
             Turns = json["Payload"]["Turns"].i;
             LocationId = json["Payload"]["LocationId"].str;
