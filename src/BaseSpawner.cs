@@ -45,7 +45,7 @@ public class BaseSpawner : MimelinBehaviour
 	protected IEnumerator DownloadAndCacheRecording(string RecordingUrl, System.Action<byte[]> onDone)
 	{
 		byte[] downloadedBytes = null;
-		if (BaseManager<ServerConnectionManager>.Instance.RecordingCache.TryGetValue(RecordingUrl, out downloadedBytes))
+		if (ServerConnectionManager.Instance.RecordingCache.TryGetValue(RecordingUrl, out downloadedBytes))
 		{
 			if (onDone != null)
 			{
@@ -110,7 +110,7 @@ public class BaseSpawner : MimelinBehaviour
 		}
 
 		downloadedBytes = recordingResponse.Data;
-		BaseManager<ServerConnectionManager>.Instance.RecordingCache.Set(RecordingUrl, downloadedBytes);
+		ServerConnectionManager.Instance.RecordingCache.Set(RecordingUrl, downloadedBytes);
 
 		if (onDone != null)
 		{
@@ -135,11 +135,11 @@ public class BaseSpawner : MimelinBehaviour
 	/// </summary>
 	public virtual IEnumerator SpawnGhost(OpponentData opponentData, float starttime, bool despawnOnComplete)
 	{
-		var loadUser = StartCoroutine(BaseManager<Mimelin.ReRunner.UserManager>.Instance.LoadPublicUserInfo(opponentData.UserUrl, (obj) =>
+		var loadUser = StartCoroutine(Mimelin.ReRunner.UserManager.Instance.LoadPublicUserInfo(opponentData.UserUrl, (user) =>
 							{
-								if (obj != null)
+								if (user != null)
 								{
-									opponentData.User = obj;
+									opponentData.User = user;
 								}
 							}));
 
@@ -155,9 +155,9 @@ public class BaseSpawner : MimelinBehaviour
 				yield break;
 			}
 
-			loadRecording = StartCoroutine(DownloadAndCacheRecording(opponentData.RecordingUrl, (obj) =>
+			loadRecording = StartCoroutine(DownloadAndCacheRecording(opponentData.RecordingUrl, (bytes) =>
 			{
-				downloadedBytes = obj;
+				downloadedBytes = bytes;
 			}));
 		}
 		else
@@ -230,7 +230,7 @@ public class BaseSpawner : MimelinBehaviour
 		var competitor = playback.GetComponent<RaceCompetitor>();
 		competitor.UserId = opponentData.User.UserId;
 		competitor.GameId = opponentData.GameId;
-		competitor.CompetitorName = BaseManager<FacebookManager>.Instance.FriendifyName (opponentData.User.UserId, opponentData.User.CharacterName);
+		competitor.CompetitorName = FacebookManager.Instance.FriendifyName (opponentData.User.UserId, opponentData.User.CharacterName);
 		competitor.HeadType = opponentData.User.HeadType;
 
 		competitor.OnSceneReady();
@@ -357,9 +357,9 @@ public class BaseSpawner : MimelinBehaviour
             trackNumber = Mathf.Min(recordings.Recordings.Length, RacingScene.CurrentRacingScene.currentGame.Attempt);
 
 		bool loadSuccess = false;
-		yield return StartCoroutine(playback.LoadRecording(recordings.Recordings[trackNumber-1], (obj) => 
+		yield return StartCoroutine(playback.LoadRecording(recordings.Recordings[trackNumber-1], (loaded) => 
                             {
-								loadSuccess = obj;
+								loadSuccess = loaded;
 							}));
 
 		if (!loadSuccess)

@@ -99,7 +99,7 @@ public class ChatManager : ApplicationManager<ChatManager>
 	/// Sends connect with the token fields, waits for the reply with the same uid, then joins the
 	/// channels.
 	/// </summary>
-	private IEnumerator OnOpen(WebSocket ws) {
+	private IEnumerator OnOpen(WebSocket socket) {
 
 		JSONObject connect = new JSONObject();
 		var uid = Guid.NewGuid().ToString();
@@ -118,7 +118,7 @@ public class ChatManager : ApplicationManager<ChatManager>
 		messages.Add(connect);
 
 		// Every request is sent as a one-element JSON array.
-		ws.Send(messages.ToString());
+		socket.Send(messages.ToString());
 
 		JSONObject connectResponse = null;
 		// This waits with no timeout, so a connect reply that never arrives leaves the coroutine
@@ -204,11 +204,11 @@ public class ChatManager : ApplicationManager<ChatManager>
 	/// Checks once per frame until the uid appears, then removes it so each reply is handed over
 	/// only once.
 	/// </summary>
-	public IEnumerator WaitForResponse(string uid, Action<JSONObject> cb) {
+	public IEnumerator WaitForResponse(string uid, Action<JSONObject> onResponse) {
 		while (!responses.ContainsKey(uid)) {
 			yield return null;
 		}
-		cb.Invoke(responses[uid]);
+		onResponse.Invoke(responses[uid]);
 		responses.Remove(uid);
 	}
 
@@ -233,7 +233,7 @@ public class ChatManager : ApplicationManager<ChatManager>
 		}
 	}
 
-	private void OnMessageReceived(WebSocket ws, string messageString) {
+	private void OnMessageReceived(WebSocket socket, string messageString) {
 
 		var message = new JSONObject(messageString);
 
@@ -249,26 +249,26 @@ public class ChatManager : ApplicationManager<ChatManager>
 		}
 	}
 
-	private void OnClosed(WebSocket ws, UInt16 code, string message) {
+	private void OnClosed(WebSocket socket, UInt16 code, string message) {
 		TrackingManager.NamedEvent("websocket_closed", new Dictionary<string, string>() {
 			{"code", code.ToString()},
 			{"message", message},
-			{"is_open", ws.IsOpen.ToString()}
+			{"is_open", socket.IsOpen.ToString()}
 		});
 
 		Debug.LogError("WebSocket Closed: Code:" + code.ToString() + " Message:" + message);
 		// Reopens the same socket object, so the handlers attached in OpenWebSocket stay in place.
-		if (!ws.IsOpen) {
+		if (!socket.IsOpen) {
 			Debug.LogWarning("ChatManager.OnClosed: WebSocket is not open, reconnecting");
-			ws.Open();
+			socket.Open();
 		}
 	}
 
-	private void OnError(WebSocket ws, Exception ex) {
+	private void OnError(WebSocket socket, Exception ex) {
 		Bugsnag.Notify(ex, "ChatManager.OnError");
 		Debug.LogError("Websocket error " + ex);
 		// On error a new socket is built, which does not fetch the token or call Connect again.
-		if (!ws.IsOpen) {
+		if (!socket.IsOpen) {
 			Debug.LogWarning("ChatManager.OnError: WebSocket is not open, reconnecting");
 			OpenWebSocket();
 		}

@@ -7,19 +7,19 @@ using UnityEngine;
 /// </summary>
 [ParadoxNotion.Design.Category("Mimelin")]
 public class CloseCurrentUIScreenAction : ActionTask {
-	Mimelin.ReRunner.UIScreen s;
+	Mimelin.ReRunner.UIScreen screen;
 	protected override void OnExecute()
     {
 		// With no UIManager the action never calls EndAction, so the graph stays on this node.
 		if(Mimelin.ReRunner.UIManager.Instance != null)
 		{
-			s = Mimelin.ReRunner.UIManager.Instance.CurrentScreen;
+			screen = Mimelin.ReRunner.UIManager.Instance.CurrentScreen;
 			// Subscribe before CloseUI so an OnClose raised during the close is not missed.
-			s.OnClose += () => EndAction(true);
-			s.CloseUI();
+			screen.OnClose += () => EndAction(true);
+			screen.CloseUI();
 			
-			Mimelin.ReRunner.UIManager.Instance.CloseUIScreen(s, true);
-			UnityEngine.Object.Destroy(s.gameObject);
+			Mimelin.ReRunner.UIManager.Instance.CloseUIScreen(screen, true);
+			UnityEngine.Object.Destroy(screen.gameObject);
 		}
 	}
 }

@@ -118,12 +118,12 @@ public class ConfigurationManager : ApplicationManager<ConfigurationManager>
 				var mapByVersions = Instance.JSON[name].ToDictionary();
 				// The closest matching version entry is picked for the current bundle version, and
 				// its value is what comes back as a string.
-				var matchingVersion = VersionUtil.GetClosestMatchingVersionNullable(CurrentBundleVersion.version, mapByVersions);
+				var matchingValue = VersionUtil.GetClosestMatchingVersionNullable(CurrentBundleVersion.version, mapByVersions);
 
-				if (matchingVersion != null)
+				if (matchingValue != null)
 				{
 					// A value that does not parse as an int is caught below and gives the default.
-					return int.Parse(matchingVersion);
+					return int.Parse(matchingValue);
 				}
 				return defaultValue;
 			}
@@ -152,11 +152,11 @@ public class ConfigurationManager : ApplicationManager<ConfigurationManager>
 			if (Instance.JSON.HasField(name) && Instance.JSON[name].IsObject)
 			{
 				var mapByVersions = Instance.JSON[name].ToDictionary();
-				var matchingVersion = VersionUtil.GetClosestMatchingVersionNullable(CurrentBundleVersion.version, mapByVersions);
+				var matchingValue = VersionUtil.GetClosestMatchingVersionNullable(CurrentBundleVersion.version, mapByVersions);
 
-				if (matchingVersion != null)
+				if (matchingValue != null)
 				{
-					return matchingVersion;
+					return matchingValue;
 				}
 				return defaultValue;
 			}

@@ -32,25 +32,25 @@ public class EndOfMatchTester : MonoBehaviour {
 	Worker() 
 	{
 		// Order matters: version check, then config, then user token, then counter sync.
-		yield return StartCoroutine(BaseManager<ServerConnectionManager>.Instance.CheckIfVersionIsValid());
+		yield return StartCoroutine(ServerConnectionManager.Instance.CheckIfVersionIsValid());
 		
 		yield return StartCoroutine(ConfigurationManager.WaitForConfig());
 		
-		if (BaseManager<GlobalStateManager>.Instance.User == null)
+		if (GlobalStateManager.Instance.User == null)
 		{
-			yield return StartCoroutine(BaseManager<ServerConnectionManager>.Instance.GetTokenFromIdentities(null));
+			yield return StartCoroutine(ServerConnectionManager.Instance.GetTokenFromIdentities(null));
 		}
 		
-		BaseManager<CounterManager>.Instance.SyncToServer();
+		CounterManager.Instance.SyncToServer();
 		
 		// Waits without a timeout, so a sync that never reaches Synced stalls the scene.
-		while(BaseManager<CounterManager>.Instance.State != CounterManager.SyncState.Synced) 
+		while(CounterManager.Instance.State != CounterManager.SyncState.Synced) 
 		{
 			yield return null;
 		}
 		// The results screen needs achievement groups loaded before SetData.
-		yield return new WaitUntil(()=>BaseManager<AchievementManager>.Instance.Groups!=null);
-		var gameResults = (UIKEndOfMatchResult)GameObject.Instantiate( result );
+		yield return new WaitUntil(()=>AchievementManager.Instance.Groups!=null);
+		var gameResults = GameObject.Instantiate( result );
 		gameResults.SetData(Model, 1, startScore,endScore);
 		yield return StartCoroutine( gameResults.GetComponent<Mimelin.ReRunner.UIScreen>().ShowAndWait(true) );
 	}

@@ -2,7 +2,6 @@ using UnityEngine;
 
 public class GameHUDCoinsElement : GameHUDUserInfoButtonElement
 {
-	//-2147483648 == int.MinValue
 	private int previousCoins = int.MinValue;
 	
 	protected override void OnAutoUpdated (User user, UILabel label)

@@ -11,6 +11,6 @@ public static class GameplayUtils
 	/// </summary>
 	public static WorldLocation GetNextRecommendedRace(WorldLocation from)
 	{
-		return BeaconManager.GetFirstUnlockableLocation(BaseManager<GlobalStateManager>.Instance.GetWorldProgress().Done);
+		return BeaconManager.GetFirstUnlockableLocation(GlobalStateManager.Instance.GetWorldProgress().Done);
 	}
 }

@@ -7,14 +7,14 @@ public class GenericRocket : MimelinBehaviour
 	public Transform EventReciever;
 	public string EventData;
 	public bool triggered = false;
-	private UISpriteAnimation ui;
+	private UISpriteAnimation spriteAnimation;
 	public float upSpeed = 5000f;
 
 	void Start()
 	{
-		ui = this.GetComponent<UISpriteAnimation>();
-		ui.enabled = false;
-		ui.framesPerSecond = 10;
+		spriteAnimation = this.GetComponent<UISpriteAnimation>();
+		spriteAnimation.enabled = false;
+		spriteAnimation.framesPerSecond = 10;
 	}
 
 	void OnTriggerEnter(Collider other)
@@ -23,7 +23,7 @@ public class GenericRocket : MimelinBehaviour
 		// again.
 		if(other.gameObject.CompareTag("Player") && !triggered) {
 			triggered = true;
-			ui.enabled = true;
+			spriteAnimation.enabled = true;
 			StartCoroutine(CheckPointReached());
 		}
 		

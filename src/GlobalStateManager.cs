@@ -14,7 +14,7 @@ public class GlobalStateManager : ApplicationManager<GlobalStateManager>
 	public WorldProgress GetWorldProgress()
 	{
 		var progress = new WorldProgress();
-		foreach (var counter in BaseManager<CounterManager>.Instance.Counters)
+		foreach (var counter in CounterManager.Instance.Counters)
 			if (counter.Key.EndsWith("_STARS"))
 				progress.Done += counter.Value;
 		return progress;

@@ -15,8 +15,8 @@ public class HideUI : ActionTask {
 	{
 		// The new GameObject is never destroyed here, so each run leaves one more object in the
 		// scene.
-		var obj = new GameObject();
-		var screen = obj.AddComponent<UIScreen>();
+		var screenObject = new GameObject();
+		var screen = screenObject.AddComponent<UIScreen>();
 		screen.ShowControls = false;		
 		screen.ActiveHUDGroup = GameHUD.HUDElementGroups.None;
 		screen.RequiresMainCameraFilter = false;

@@ -17,9 +17,9 @@ public class InGameTimer :MonoBehaviour {
 		while(true) {
 			if((RacingScene.CurrentRacingScene.currentGame != null) 
 				&& (RacingScene.CurrentRacingScene.currentGame.state == GameState.Playing)) {
-				var dur = System.TimeSpan.FromSeconds(RacingScene.CurrentRacingScene.currentGame.GetGameTime());
+				var gameTime = System.TimeSpan.FromSeconds(RacingScene.CurrentRacingScene.currentGame.GetGameTime());
 				// Minutes drops whole hours, so 3725 seconds shows "02:05".
-				Label.text = dur.Minutes.ToString("D2") + ":" + dur.Seconds.ToString("D2");
+				Label.text = gameTime.Minutes.ToString("D2") + ":" + gameTime.Seconds.ToString("D2");
 			}
 			// Polls ten times a second; while not playing, the label keeps its last value.
 			yield return new WaitForSeconds(0.1f);

@@ -52,7 +52,7 @@ public class InSceneUIActivatable : MonoBehaviour {
 	
 	void Activated() {
 		// Fires only once until Reset clears the guard, even if both key and press arrive.
-		if(ActivationGuard == true) {
+		if(ActivationGuard) {
 			return;
 		}
 		ActivationGuard = true;

@@ -27,7 +27,7 @@ public class InviteFriendsDialog : MonoBehaviour
 	{
 		CounterManager.Instance.SetBool("INVITE_DIALOG_HINT", true, true, false);
 
-		var user = BaseManager<GlobalStateManager>.Instance.User;
+		var user = GlobalStateManager.Instance.User;
 
 		UserCodeInfoLabel.text = ScriptLocalization.UI.INVITATION_CODE_TEXT.Replace("<CODE>", user.UserCode);
 
@@ -118,8 +118,7 @@ public class InviteFriendsDialog : MonoBehaviour
 			{
 				if (invites >= milestone.Amount)
 				{
-					float progress = 1f;
-					MilestoneProgressBars[i].value = progress;
+					MilestoneProgressBars[i].value = 1f;
 				}
 				else
 				{

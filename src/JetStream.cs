@@ -12,10 +12,10 @@ public class JetStream : MonoBehaviour
 
     void OnTriggerEnter(Collider other)
     {
-        RaycastCharacterController cTP = other.GetComponent<RaycastCharacterController>();
-        if (cTP)
+        RaycastCharacterController controller = other.GetComponent<RaycastCharacterController>();
+        if (controller)
         {
-            controllerToPush = cTP;
+            controllerToPush = controller;
 			controllerToPush.jump.forceFloating = true;
             // Float strength scales with how upward the force points: a straight-up force gives 1,
             // a sideways or downward one gives 0.
@@ -25,10 +25,10 @@ public class JetStream : MonoBehaviour
 
     void OnTriggerExit(Collider other)
     {
-        RaycastCharacterController cTP = other.GetComponent<RaycastCharacterController>();
+        RaycastCharacterController controller = other.GetComponent<RaycastCharacterController>();
         // Only the character being pushed clears the float, so another collider leaving does not
         // cut it off.
-        if (controllerToPush && cTP == controllerToPush)
+        if (controllerToPush && controller == controllerToPush)
         {
 			controllerToPush.jump.forceFloating = false;
 			controllerToPush.jump.floatForceMultiplier = 1f;

@@ -11,6 +11,6 @@ public class LevelEntrance : MonoBehaviour
 	/// <summary>The target location's state.</summary>
 	public LocationState TargetLocationState
 	{
-		get { return BaseManager<LocationManager>.Instance.LocationTree.Find(TargetLocationId).GetState(); }
+		get { return LocationManager.Instance.LocationTree.Find(TargetLocationId).GetState(); }
 	}
 }

@@ -35,7 +35,7 @@ public class LocationManager : ApplicationManager<LocationManager>
 		State = LocationManagerState.InTransition;
 		CurrentLocation = location;
 		CurrentGameType = gameType;
-		yield return BaseManager<SceneManager>.Instance.LoadScene(location.Id);
+		yield return SceneManager.Instance.LoadScene(location.Id);
 		State = LocationManagerState.Idle;
 	}
 

@@ -64,7 +64,7 @@ public class MedalClaimedDialog : MonoBehaviour {
 			// back on.
 			GameHUD.Instance.SetAutoUpdateOnAllElements(false);
 
-			BaseManager<AchievementManager>.Instance.StartCoroutine(BaseManager<AchievementManager>.Instance.Claim(this.achievementId, this));
+			AchievementManager.Instance.StartCoroutine(AchievementManager.Instance.Claim(this.achievementId, this));
 
 			// Turn off the colour tween first so it does not keep overwriting the alpha being
 			// faded.
@@ -82,10 +82,10 @@ public class MedalClaimedDialog : MonoBehaviour {
 	
 	
 	/// <summary>
-	/// number picks the tier: 0 bronze, 1 silver, 2 gold. Any other value leaves the title
+	/// tier: 0 bronze, 1 silver, 2 gold. Any other value leaves the title
 	/// unchanged. thisAchievement must not be null.
 	/// </summary>
-	public void SetData(string title, string icon, int xpReward, int gemReward, int number, Achievement thisAchievement)
+	public void SetData(string title, string icon, int xpReward, int gemReward, int tier, Achievement thisAchievement)
 	{
 		this.MedalSprite.spriteName = icon;
 		this.XPRewardLabel.text = xpReward.ToString();
@@ -93,7 +93,7 @@ public class MedalClaimedDialog : MonoBehaviour {
 
 		this.achievementId =thisAchievement.AchievementId;
 
-		switch (number) 
+		switch (tier) 
 		{
 			
 			case 0:
@@ -115,7 +115,7 @@ public class MedalClaimedDialog : MonoBehaviour {
 	{
 
 		// Flying rewards
-		BaseManager<CounterManager>.Instance.IncrementCounter("runner.medals.claimed",1, true, false);
+		CounterManager.Instance.IncrementCounter("runner.medals.claimed",1, true, false);
 
 
 		// Each HUD element resumes updating at the moment its own particles arrive.

@@ -30,7 +30,7 @@ public class MimelinPngTextureManager : ApplicationManager<MimelinPngTextureMana
 	/// scene manager keeps the delegate.
 	/// </summary>
 	void Start() {
-		BaseManager<SceneManager>.Instance.OnSceneChange += this.OnSceneChange;
+		SceneManager.Instance.OnSceneChange += this.OnSceneChange;
 	}
 
 	private void OnSceneChange() {
@@ -183,7 +183,7 @@ public class MimelinPngTextureManager : ApplicationManager<MimelinPngTextureMana
 		// Outside a transition a zero-count entry stays cached until the next scene change, so a
 		// later borrow can reuse it.
 		if(textureRef.RefCount <= 0) {
-			if(BaseManager<LocationManager>.Instance != null && BaseManager<LocationManager>.Instance.State == LocationManager.LocationManagerState.InTransition) {
+			if(LocationManager.Instance != null && LocationManager.Instance.State == LocationManager.LocationManagerState.InTransition) {
 				//	remove the texture if we're in transition - allows us to finely control memory usage
 				if(Application.isPlaying) {
 					UnityEngine.Object.Destroy(textureRef.Tex);

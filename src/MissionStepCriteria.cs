@@ -62,7 +62,7 @@ public class MissionStepCriteria : MonoBehaviour
 		{
 			// The manager subscription is made only in play mode, so OnDestroy unsubscribes under
 			// the same check.
-			BaseManager<MissionManager>.Instance.OnUpdateCurrentScene += Evaluate;
+			MissionManager.Instance.OnUpdateCurrentScene += Evaluate;
 		}
 	}
 	
@@ -70,7 +70,7 @@ public class MissionStepCriteria : MonoBehaviour
 	{
 		if (Application.isPlaying)
 		{
-			BaseManager<MissionManager>.Instance.OnUpdateCurrentScene -= Evaluate;
+			MissionManager.Instance.OnUpdateCurrentScene -= Evaluate;
 		}
 	}
 	
@@ -87,14 +87,14 @@ public class MissionStepCriteria : MonoBehaviour
 	{
 		// Runs in edit mode too, since the component executes in the editor; returning here leaves
 		// children as they are while editing.
-		if (Application.isPlaying == false)
+		if (!Application.isPlaying)
 		{
 			return;
 		}
 
 		if (ShowWhenMissionNotStarted)
 		{
-			SetActiveOnChildern(!BaseManager<MissionManager>.Instance.IsMissionStarted(this.GetParentMissionCriteria().MissionType.name));
+			SetActiveOnChildern(!MissionManager.Instance.IsMissionStarted(this.GetParentMissionCriteria().MissionType.name));
 			return;
 		}
 		
@@ -103,7 +103,7 @@ public class MissionStepCriteria : MonoBehaviour
 		for (var i = 0; i < Steps.Length; ++i)
 		{
 			var step = Steps[i];
-			if (BaseManager<MissionManager>.Instance.IsMissionAndStepActive(this.GetParentMissionCriteria().MissionType.name, step))
+			if (MissionManager.Instance.IsMissionAndStepActive(this.GetParentMissionCriteria().MissionType.name, step))
 			{
 				isActive = true;
 				break;

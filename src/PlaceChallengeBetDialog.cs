@@ -30,7 +30,7 @@ public class PlaceChallengeBetDialog : MonoBehaviour
         {
                 // The bet maps the slider linearly onto 50 to TotalCoins; with 1000 coins, 0.25
                 // gives 50 + 0.25*950 = 287 after truncation.
-                this.SelectedAmount = 50 + (int)(this.Slider.value * (BaseManager<GlobalStateManager>.Instance.User.totalCoins - 50));
+                this.SelectedAmount = 50 + (int)(this.Slider.value * (GlobalStateManager.Instance.User.totalCoins - 50));
                 this.SelectedAmountLabel.text = this.SelectedAmount.ToString();
         }
 }

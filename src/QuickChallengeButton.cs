@@ -47,7 +47,7 @@ public class QuickChallengeButton : MonoBehaviour
 				this._buttonGuard = true;
 				// The current waiting flag is passed so the manager can join or leave the queue;
 				// state changes only when placement succeeds.
-				yield return base.StartCoroutine(BaseManager<Mimelin.ReRunner.ChallengeManager>.Instance.RegisterForQuickmatch(this._isWaiting, delegate (bool successfullyPlaced, bool isWaiting)
+				yield return base.StartCoroutine(Mimelin.ReRunner.ChallengeManager.Instance.RegisterForQuickmatch(this._isWaiting, delegate (bool successfullyPlaced, bool isWaiting)
 				{
 						if (successfullyPlaced)
 						{
@@ -68,7 +68,7 @@ public class QuickChallengeButton : MonoBehaviour
 
 		private void RefreshStatus()
 		{
-				this._isWaiting = BaseManager<Mimelin.ReRunner.ChallengeManager>.Instance.WaitingForQuickChallenge;
+				this._isWaiting = Mimelin.ReRunner.ChallengeManager.Instance.WaitingForQuickChallenge;
 				this.SetButtonStyle(this._isWaiting);
 		}
 

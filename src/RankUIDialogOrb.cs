@@ -23,10 +23,10 @@ public class RankUIDialogOrb : MonoBehaviour {
 		if (added) {
 			AppearingAnimation.gameObject.SetActive(true);
 			AppearingAnimation.Play(true, false);
-			System.Action<AnimationPlayerFrame, bool> reveal = delegate(AnimationPlayerFrame arg1, bool arg2) {
+			System.Action<AnimationPlayerFrame, bool> reveal = delegate(AnimationPlayerFrame frame, bool skipped) {
 				// The filled orb is revealed partway through the appearing animation, when the
 				// frame with this tile name is shown, rather than when the animation ends.
-				if (arg1.tileName == "OrbAppearingAnim08")
+				if (frame.tileName == "OrbAppearingAnim08")
 					FilledOrbSprite.enabled = true;
 			};
 			AppearingAnimation.OnFrameChange += reveal;

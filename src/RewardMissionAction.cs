@@ -13,7 +13,7 @@ public class RewardMissionAction : ActionTask
 	{
 		// The action stays running until the manager calls back, so the graph waits for the reward
 		// to finish.
-		BaseManager<MissionManager>.Instance.RewardMission(this.agent.gameObject.name, () =>
+		MissionManager.Instance.RewardMission(this.agent.gameObject.name, () =>
 		{
 			this.EndAction(true);
 		});

@@ -12,24 +12,23 @@ public class ScreenShotter : MonoBehaviour {
 		yield return new  WaitForEndOfFrame ();
 		
 		// Initialize texture and pull an image of the current render frame
-		Texture2D Screenshot = new  Texture2D  (Screen.width, Screen.height, TextureFormat.RGB24, false);
-		Screenshot.ReadPixels(
+		Texture2D screenshot = new  Texture2D  (Screen.width, Screen.height, TextureFormat.RGB24, false);
+		screenshot.ReadPixels(
 			new Rect(0, 0, Screen.width, Screen.height), // Capture the whole screen
 			0,0 // Write it to the top left corner of our texture
 		);
-		Screenshot.Apply();
+		screenshot.Apply();
 		
-		byte[] screenshotbytes = Screenshot.EncodeToPNG();
-		Destroy(Screenshot);
+		byte[] screenshotBytes = screenshot.EncodeToPNG();
+		Destroy(screenshot);
 
 		string url = ConfigurationManager.GetString("screenshot.url", "https://api-staging.example/api/private/development/saveathing");
-		byte[] postdata = screenshotbytes;
 
 		Debug.LogError("Posting screenshot to url: " + url);
 
 		Dictionary<string,string> headers = new Dictionary<string,string>();
 		
-		using (WWW response = new WWW(url, postdata, headers)) {
+		using (WWW response = new WWW(url, screenshotBytes, headers)) {
 			yield return response;
 			Debug.Log(url + "  Response: " + response.text);
 		}

@@ -18,7 +18,7 @@ public class SendMissionEventAction : ActionTask
 	protected override void OnExecute()
 	{
 		// Fire and forget: the action finishes at once, with no sender object passed.
-		BaseManager<MissionManager>.Instance.SendMissionEvent(MissionType, EventName, null);
+		MissionManager.Instance.SendMissionEvent(MissionType, EventName, null);
 		this.EndAction(true);
 	}
 }

@@ -23,7 +23,7 @@ public class ShakeToReport : MonoBehaviour{
 	{
 		// Stays inactive until configuration loads; if shakeToReport is off the object destroys
 		// itself.
-		BaseManager<ConfigurationManager>.Instance.OnConfigurationLoaded += () => {
+		ConfigurationManager.Instance.OnConfigurationLoaded += () => {
 			if(ConfigurationManager.GetBool("shakeToReport",false))
 			{
 				configurationIsLoaded = true;

@@ -26,16 +26,16 @@ public class ShowUIScreen : ActionTask {
 	protected IEnumerator Worker()
 	{
 		// The prefab is cloned so the asset itself is never opened or destroyed by the UI manager.
-		var s = UnityEngine.Object.Instantiate(Screen);		
+		var screen = UnityEngine.Object.Instantiate(Screen);		
 		if(!Wait)
 		{
-			Mimelin.ReRunner.UIManager.Instance.Open(s);
+			Mimelin.ReRunner.UIManager.Instance.Open(screen);
 		}
 		else
 		{
 			// With Wait set, the action ends only after ShowAndWait completes, so later nodes run
 			// after the screen is dismissed.
-			yield return StartCoroutine(s.ShowAndWait(true));
+			yield return StartCoroutine(screen.ShowAndWait(true));
 		}
 		EndAction(true);
 	}

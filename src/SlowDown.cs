@@ -15,21 +15,21 @@ public class SlowDown : MonoBehaviour
 
     void OnTriggerEnter(Collider other)
     {
-        RaycastCharacterController cTP = other.GetComponent<RaycastCharacterController>();
-        if (cTP)
+        RaycastCharacterController character = other.GetComponent<RaycastCharacterController>();
+        if (character)
         {
             // The zone follows one character: the one it followed gives back its claim.
-            if (isSlowingDown && controllerToPush != cTP)
+            if (isSlowingDown && controllerToPush != character)
             {
                 controllerToPush.SlowDownCount--;
                 isSlowingDown = false;
             }
-            controllerToPush = cTP;
+            controllerToPush = character;
             // SlowDownCount acts as a claim: only the zone that raises it from 0 slows the
             // character, so overlapping zones do not stack.
             if (controllerToPush.SlowDownCount == 0)
             {
-                cTP.SlowDownCount++;
+                character.SlowDownCount++;
                 isSlowingDown = true;
             }
 
@@ -38,8 +38,8 @@ public class SlowDown : MonoBehaviour
 
     void OnTriggerExit(Collider other)
     {
-        RaycastCharacterController cTP = other.GetComponent<RaycastCharacterController>();
-        if (cTP != null && cTP == controllerToPush)
+        RaycastCharacterController character = other.GetComponent<RaycastCharacterController>();
+        if (character != null && character == controllerToPush)
         {
             // Only the zone that holds the claim gives it back.
             if (isSlowingDown)

@@ -9,7 +9,7 @@ public class SocialPlayerSpawner : BaseSpawner
 {
 	private void Start()
 	{
-		WorldLocation currentLocation = BaseManager<LocationManager>.Instance.GetCurrentLocation();
+		WorldLocation currentLocation = LocationManager.Instance.GetCurrentLocation();
 
 		if (currentLocation.ShowRecordings)
 		{
@@ -25,7 +25,7 @@ public class SocialPlayerSpawner : BaseSpawner
 	private System.Collections.IEnumerator Worker(GameData gamedata)
 	{
 		if (gamedata.Opponents.Count == 0) { yield break; }
-		WorldLocation currentLocation = BaseManager<LocationManager>.Instance.GetCurrentLocation();
+		WorldLocation currentLocation = LocationManager.Instance.GetCurrentLocation();
 
 		float cycleTime = currentLocation.SpawnCycleTime;
 

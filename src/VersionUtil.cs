@@ -15,19 +15,19 @@ class VersionUtil
     {
         var versionStrFixed = GetVersionCorrected(version);
 
-        List<string> orderdVersions = new List<string>(versions.Keys);
+        List<string> orderedVersions = new List<string>(versions.Keys);
 
-        orderdVersions.Sort(VersionOrder);
+        orderedVersions.Sort(VersionOrder);
 
-        for (int i=0; i<orderdVersions.Count; ++i)
+        for (int i=0; i<orderedVersions.Count; ++i)
         {
-            string pattern = CreateRegexPatternFromVersion(orderdVersions[i]);
+            string pattern = CreateRegexPatternFromVersion(orderedVersions[i]);
 
             Regex testRegex = new Regex(pattern);
 
             // The first matching key wins, so the sort order decides which entry applies.
             if (testRegex.IsMatch(versionStrFixed))
-                return versions[orderdVersions[i]];
+                return versions[orderedVersions[i]];
         }
 
         // Null when no key matches.
@@ -39,18 +39,18 @@ class VersionUtil
     {
         var versionStrFixed = GetVersionCorrected(version);
 
-        List<string> orderdVersions = new List<string>(versions.Keys);
+        List<string> orderedVersions = new List<string>(versions.Keys);
 
-        orderdVersions.Sort(VersionOrder);
+        orderedVersions.Sort(VersionOrder);
 
-        for (int i=0; i<orderdVersions.Count; ++i)
+        for (int i=0; i<orderedVersions.Count; ++i)
         {
-            string pattern = CreateRegexPatternFromVersion(orderdVersions[i]);
+            string pattern = CreateRegexPatternFromVersion(orderedVersions[i]);
 
             Regex testRegex = new Regex(pattern);
 
             if (testRegex.IsMatch(versionStrFixed))
-                return versions[orderdVersions[i]];
+                return versions[orderedVersions[i]];
         }
 
         return null;

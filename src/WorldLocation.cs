@@ -25,6 +25,6 @@ public class WorldLocation
 	{
 		if (Unlocked)
 			return LocationState.Unlocked;
-		return BaseManager<GlobalStateManager>.Instance.GetWorldProgress().Done >= RequiredStars ? LocationState.Unlockable : LocationState.Locked;
+		return GlobalStateManager.Instance.GetWorldProgress().Done >= RequiredStars ? LocationState.Unlockable : LocationState.Locked;
 	}
 }

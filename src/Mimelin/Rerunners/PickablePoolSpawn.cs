@@ -48,19 +48,19 @@ namespace Mimelin.ReRunners
 		[ContextMenu("DestroyAllSiblingComponents")]
 		public void DestroyAllSiblingComponents()
 		{
-			Component[] childArray = gameObject.GetComponents<Component>();
-			foreach(Component child in childArray)
+			Component[] components = gameObject.GetComponents<Component>();
+			foreach(Component component in components)
 			{
-				if (child == this)
+				if (component == this)
 				{
 					continue;
 				}
 				// Transform cannot be destroyed, so it is skipped.
-				if (child.GetType () == typeof(Transform))
+				if (component.GetType () == typeof(Transform))
 				{
 					continue;
 				}
-				DestroyImmediate(child);
+				DestroyImmediate(component);
 			}
 		}
 

@@ -27,14 +27,14 @@ namespace Mimelin.ReRunners
 				return;
 			}
 
-			foreach(Collider c in TriggerColliders)
+			foreach(Collider triggerCollider in TriggerColliders)
 			{
 				// Each collider gets a listener added only if missing, so several components can
 				// share one collider.
-				TriggerEventListener l = NGUITools.AddMissingComponent<TriggerEventListener>(c.gameObject);
+				TriggerEventListener listener = NGUITools.AddMissingComponent<TriggerEventListener>(triggerCollider.gameObject);
 				if (OnTriggerEnter)
 				{
-					l.onTriggerEnter += Trigger;
+					listener.onTriggerEnter += Trigger;
 				}
 			}
 		}
@@ -48,7 +48,7 @@ namespace Mimelin.ReRunners
 				return;
 			}
 			Triggered = true;
-			BaseManager<MissionManager>.Instance.SendMissionEvent(MissionType.name, EventName,this.gameObject);
+			MissionManager.Instance.SendMissionEvent(MissionType.name, EventName,this.gameObject);
 		}
 	}
 }

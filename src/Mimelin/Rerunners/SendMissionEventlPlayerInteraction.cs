@@ -14,10 +14,10 @@ namespace Mimelin.ReRunners
 
 		void Start()
 		{
-			GetComponent<PlayerInteractable>().Interacted += StartMission;
+			GetComponent<PlayerInteractable>().Interacted += SendEvent;
 		}
 
-		private void StartMission()
+		private void SendEvent()
 		{
 			// Only the first interaction sends the event; later ones are ignored.
 			if (Triggered)
@@ -25,7 +25,7 @@ namespace Mimelin.ReRunners
 				return;
 			}
 			Triggered = true;
-			BaseManager<MissionManager>.Instance.SendMissionEvent(MissionType.name, EventName, this.gameObject);
+			MissionManager.Instance.SendMissionEvent(MissionType.name, EventName, this.gameObject);
 		}
 	}
 }

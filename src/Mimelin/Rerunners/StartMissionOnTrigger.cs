@@ -17,12 +17,12 @@ namespace Mimelin.ReRunners
 		void Awake()
 		{
 			// TriggerColliders must be assigned; there is no null check here.
-			foreach(Collider c in TriggerColliders)
+			foreach(Collider triggerCollider in TriggerColliders)
 			{
-				TriggerEventListener l = NGUITools.AddMissingComponent<TriggerEventListener>(c.gameObject);
+				TriggerEventListener listener = NGUITools.AddMissingComponent<TriggerEventListener>(triggerCollider.gameObject);
 				if (OnTriggerEnter)
 				{
-					l.onTriggerEnter += Trigger;
+					listener.onTriggerEnter += Trigger;
 				}
 			}
 		}
@@ -35,7 +35,7 @@ namespace Mimelin.ReRunners
 				return;
 			}
 			Triggered = true;
-			BaseManager<MissionManager>.Instance.StartNewMission(MissionType.name);
+			MissionManager.Instance.StartNewMission(MissionType.name);
 		}
 	}
 }

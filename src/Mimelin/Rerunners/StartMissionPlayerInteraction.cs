@@ -24,7 +24,7 @@ namespace Mimelin.ReRunners
 				return;
 			}
 			Triggered = true;
-			BaseManager<MissionManager>.Instance.StartNewMission(MissionType.name);
+			MissionManager.Instance.StartNewMission(MissionType.name);
 		}
 	}
 }

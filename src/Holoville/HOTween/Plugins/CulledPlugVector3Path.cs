@@ -9,10 +9,10 @@ namespace Holoville.HOTween.Plugins
     {
         ICuller culler;
 
-        public CulledPlugVector3Path(Vector3[] p_path, bool p_isRelative, PathType p_type, ICuller _culler)
+        public CulledPlugVector3Path(Vector3[] p_path, bool p_isRelative, PathType p_type, ICuller culler)
             : base(p_path, p_isRelative, p_type)
         {
-             culler = _culler;
+             this.culler = culler;
         }
 
         /// <summary>

@@ -19,15 +19,15 @@ namespace Mimelin.Rerunners.BeaconSystem
         // Use this for initialization
         void Start()
         {
-            BaseManager<SceneManager>.Instance.OnNewSceneLoaded += OnNewSceneLoaded;
+            SceneManager.Instance.OnNewSceneLoaded += OnNewSceneLoaded;
 
-            BaseManager<CounterManager>.Instance.RegisterCounterWatcher(@"^.*_STARS$", (obj) =>
+            CounterManager.Instance.RegisterCounterWatcher(@"^.*_STARS$", (counterName) =>
             {
                 CreateBeaconToNextUnlockableLocation();
             });
         }
 
-        void OnNewSceneLoaded(string obj)
+        void OnNewSceneLoaded(string sceneName)
         {
             // It waits for the additive scenes because the exits it looks up live in them.
             LoadAdditiveScenes.RegisterOnDone(OnLoadingReady);
@@ -38,9 +38,9 @@ namespace Mimelin.Rerunners.BeaconSystem
             CreateBeaconToNextUnlockableLocation();
         }
 
-        public void SetEnabled(bool e)
+        public void SetEnabled(bool enable)
         {
-            if (e)
+            if (enable)
             {
                 Enabled = true;
                 CreateBeaconToNextUnlockableLocation();
@@ -59,50 +59,50 @@ namespace Mimelin.Rerunners.BeaconSystem
             {
                 return;
             }
-            if (BaseManager<LocationManager>.Instance == null || BaseManager<LocationManager>.Instance.CurrentLocation == null) {
+            if (LocationManager.Instance == null || LocationManager.Instance.CurrentLocation == null) {
                 return;
             }
             // Any existing beacon is removed first, so at most one exists at a time.
             HideBeacons();
 
-            int playerStars = BaseManager<GlobalStateManager>.Instance.GetWorldProgress().Done;
+            int playerStars = GlobalStateManager.Instance.GetWorldProgress().Done;
 
-			var nextRecommendedRace = GameplayUtils.GetNextRecommendedRace(BaseManager<LocationManager>.Instance.CurrentLocation);
+			var nextRecommendedRace = GameplayUtils.GetNextRecommendedRace(LocationManager.Instance.CurrentLocation);
 
             _updateBeaconYPositionByPlayerPos = false;
 
 			if (nextRecommendedRace != null)
             {
-				var path = BaseManager<LocationManager>.Instance.LocationTree.GetPath(BaseManager<LocationManager>.Instance.CurrentLocation.Id, nextRecommendedRace.Id);
-                MimelinSocialGameScene inExit = ReRunnerScene.Scene as MimelinSocialGameScene;
+				var path = LocationManager.Instance.LocationTree.GetPath(LocationManager.Instance.CurrentLocation.Id, nextRecommendedRace.Id);
+                MimelinSocialGameScene scene = ReRunnerScene.Scene as MimelinSocialGameScene;
 				// path[0] is the current location, so path[1] is the next step. A path shorter
 				// than 2 means there is no step to point at.
-				if (path.Count >= 2 && inExit != null)
+				if (path.Count >= 2 && scene != null)
                 {
 					var nextLevel = path[1];
                 	Vector3 targetPosition = Vector3.zero;
 					bool found = false;
 
-		            string levelOnTheLeft = BaseManager<LocationManager>.Instance.Peek(-1);
-		            string levelOnTheRight = BaseManager<LocationManager>.Instance.Peek(1);
+		            string levelOnTheLeft = LocationManager.Instance.Peek(-1);
+		            string levelOnTheRight = LocationManager.Instance.Peek(1);
 
-                	if (levelOnTheLeft != null && levelOnTheLeft.Equals(nextLevel.Id) && inExit.ExitLevelWest != null)
+                	if (levelOnTheLeft != null && levelOnTheLeft.Equals(nextLevel.Id) && scene.ExitLevelWest != null)
 	                {
-	                    targetPosition = inExit.ExitLevelWest.transform.position;
+	                    targetPosition = scene.ExitLevelWest.transform.position;
 	                    found = true;
 	                    // West and east exits follow the player's height in Update. Other exits
 	                    // keep a fixed position.
 	                    _updateBeaconYPositionByPlayerPos = true;
 	                }
-	                else if (levelOnTheRight != null && levelOnTheRight.Equals(nextLevel.Id) && inExit.ExitLevelEast != null)
+	                else if (levelOnTheRight != null && levelOnTheRight.Equals(nextLevel.Id) && scene.ExitLevelEast != null)
 	                {
-	                    targetPosition = inExit.ExitLevelEast.transform.position;
+	                    targetPosition = scene.ExitLevelEast.transform.position;
 	                    found = true;
 	                    _updateBeaconYPositionByPlayerPos = true;
 	                }
 	                else
 	                {
-	                    foreach (var exitLevel in inExit.Exits)
+	                    foreach (var exitLevel in scene.Exits)
 	                    {
 	                        if (exitLevel.DestinationName.Equals(nextLevel.Id))
 	                        {
@@ -115,11 +115,11 @@ namespace Mimelin.Rerunners.BeaconSystem
                   
 					if (found && GuideBeaconPrefab != null)
 					{
-						NextUnlockableLocationBeacon = (Mimelin.ReRunner.GuideBeacon)GameObject.Instantiate(GuideBeaconPrefab);
+						NextUnlockableLocationBeacon = GameObject.Instantiate(GuideBeaconPrefab);
 	                    NextUnlockableLocationBeacon.name = "PointToUnlockableLocationBeacon";
-	                    if (inExit.InSceneUI != null)
+	                    if (scene.InSceneUI != null)
 						{
-							NextUnlockableLocationBeacon.transform.parent = inExit.InSceneUI.transform;
+							NextUnlockableLocationBeacon.transform.parent = scene.InSceneUI.transform;
 						}
 	                    NextUnlockableLocationBeacon.transform.position = targetPosition;
 					}
