@@ -43,15 +43,19 @@ public class MimelinPngTextureManager : ApplicationManager<MimelinPngTextureMana
 			}
 		}
 		foreach (string removal in removals) {
-			// Destroy is deferred and only valid in play mode; outside play mode DestroyImmediate
-			// is required.
-			if(Application.isPlaying) {
-				UnityEngine.Object.Destroy(managedTextures[removal].Tex);
-			}
-			else {
-				UnityEngine.Object.DestroyImmediate(managedTextures[removal].Tex);
-			}
+			DestroyTexture(managedTextures[removal].Tex);
 			managedTextures.Remove(removal);
+		}
+	}
+
+	private static void DestroyTexture(Texture2D texture) {
+		// Destroy is deferred and only valid in play mode; outside play mode DestroyImmediate
+		// is required.
+		if(Application.isPlaying) {
+			UnityEngine.Object.Destroy(texture);
+		}
+		else {
+			UnityEngine.Object.DestroyImmediate(texture);
 		}
 	}
 
@@ -74,12 +78,7 @@ public class MimelinPngTextureManager : ApplicationManager<MimelinPngTextureMana
 		// On failure the reference keeps a null texture and the created texture is destroyed.
 		if(!texture.LoadImage(bytes)) {
 			Debug.LogError("Error loading texture " + name);
-			if(Application.isPlaying) {
-				UnityEngine.Object.Destroy(texture);
-			}
-			else {
-				UnityEngine.Object.DestroyImmediate(texture);
-			}
+			DestroyTexture(texture);
 			return false;
 		}
 		
@@ -185,12 +184,7 @@ public class MimelinPngTextureManager : ApplicationManager<MimelinPngTextureMana
 		if(textureRef.RefCount <= 0) {
 			if(LocationManager.Instance != null && LocationManager.Instance.State == LocationManager.LocationManagerState.InTransition) {
 				//	remove the texture if we're in transition - allows us to finely control memory usage
-				if(Application.isPlaying) {
-					UnityEngine.Object.Destroy(textureRef.Tex);
-				}
-				else {
-					UnityEngine.Object.DestroyImmediate(textureRef.Tex);
-				}
+				DestroyTexture(textureRef.Tex);
 				this.managedTextures.Remove(name);
 			}
 			return true;
