@@ -130,6 +130,15 @@ public class BaseSpawner : MimelinBehaviour
 	}
 
 	/// <summary>
+	/// Reports the failure of a ghost already taken from the pool and puts it back there.
+	/// </summary>
+	private void FailSpawn(OpponentData opponentData, SpawnPool ghostPool, Transform ghost)
+	{
+		OnSpawnFailure(opponentData);
+		ghostPool.Despawn(ghost, ghostPool.transform);
+	}
+
+	/// <summary>
 	/// starttime is the seek offset passed to AdvancePlayback. The user info and the recording load
 	/// in parallel, and both finish before parsing begins.
 	/// </summary>
@@ -256,8 +265,7 @@ public class BaseSpawner : MimelinBehaviour
 		if (downloadedBytes.Length < 4)
 		{
 			Debug.LogError("Recording data too short: " + downloadedBytes.Length);
-			OnSpawnFailure(opponentData);
-			ghostPool.Despawn(ghost, ghostPool.transform);
+			FailSpawn(opponentData, ghostPool, ghost);
 			yield break;
 		}
 		var version = BitConverter.ToInt32(downloadedBytes, 0);
@@ -280,8 +288,7 @@ public class BaseSpawner : MimelinBehaviour
 			if (downloadedBytes.Length < recordingsStartAt)
 			{
 				Debug.LogError("Recording set data too short: " + downloadedBytes.Length);
-				OnSpawnFailure(opponentData);
-				ghostPool.Despawn(ghost, ghostPool.transform);
+				FailSpawn(opponentData, ghostPool, ghost);
 				yield break;
 			}
 
@@ -291,8 +298,7 @@ public class BaseSpawner : MimelinBehaviour
 			if (numberOfRecordings < 0 || numberOfRecordings > (downloadedBytes.Length - recordingsStartAt) / SIZE_OF_INT32)
 			{
 				Debug.LogError("Invalid number of recordings in recording set: " + numberOfRecordings);
-				OnSpawnFailure(opponentData);
-				ghostPool.Despawn(ghost, ghostPool.transform);
+				FailSpawn(opponentData, ghostPool, ghost);
 				yield break;
 			}
             recordings.Recordings = new byte[numberOfRecordings][];
@@ -306,8 +312,7 @@ public class BaseSpawner : MimelinBehaviour
                 if (downloadedBytes.Length - (recordingsStartAt + accum) < SIZE_OF_INT32)
                 {
                     Debug.LogError("Recording set data truncated at recording " + i);
-                    OnSpawnFailure(opponentData);
-                    ghostPool.Despawn(ghost, ghostPool.transform);
+                    FailSpawn(opponentData, ghostPool, ghost);
                     yield break;
                 }
 
@@ -318,8 +323,7 @@ public class BaseSpawner : MimelinBehaviour
                 if (recordingSize < 0 || recordingSize > downloadedBytes.Length - (recordingsStartAt + accum))
                 {
                     Debug.LogError("Invalid recording size in recording set: " + recordingSize);
-                    OnSpawnFailure(opponentData);
-                    ghostPool.Despawn(ghost, ghostPool.transform);
+                    FailSpawn(opponentData, ghostPool, ghost);
                     yield break;
                 }
 
@@ -332,8 +336,7 @@ public class BaseSpawner : MimelinBehaviour
             }
 		} else {
             Debug.LogError("Unknown recording version: " + version);
-            OnSpawnFailure(opponentData);
-            ghostPool.Despawn(ghost, ghostPool.transform);
+            FailSpawn(opponentData, ghostPool, ghost);
             yield break;
         }
 
@@ -343,8 +346,7 @@ public class BaseSpawner : MimelinBehaviour
 
 
 
-			OnSpawnFailure(opponentData);
-			ghostPool.Despawn(ghost, ghostPool.transform);
+			FailSpawn(opponentData, ghostPool, ghost);
 			yield break;
 		}
 
@@ -364,8 +366,7 @@ public class BaseSpawner : MimelinBehaviour
 
 		if (!loadSuccess)
 		{
-			OnSpawnFailure(opponentData);
-			ghostPool.Despawn(ghost, ghostPool.transform);
+			FailSpawn(opponentData, ghostPool, ghost);
 			yield break;
 		}
 
@@ -378,8 +379,7 @@ public class BaseSpawner : MimelinBehaviour
 		if (playback.CurrentPlaybackState == PlaybackState.Error)
 		{
 			Debug.LogError("Not continuing spawning this ghost since it failed loading its recording: " + opponentData.GameId);
-			OnSpawnFailure(opponentData);
-			ghostPool.Despawn(ghost, ghostPool.transform);
+			FailSpawn(opponentData, ghostPool, ghost);
 			yield break;
 		}
 
@@ -392,8 +392,7 @@ public class BaseSpawner : MimelinBehaviour
 		if (firstFrame == null)
 		{
 			Debug.Log("Playback Already finished.... breaking out");
-			OnSpawnFailure(opponentData);
-			ghostPool.Despawn(ghost, ghostPool.transform);
+			FailSpawn(opponentData, ghostPool, ghost);
 			yield break;
 		}
 
